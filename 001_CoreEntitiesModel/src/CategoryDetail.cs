@@ -1,0 +1,9 @@
+namespace CoreEntities.Model;
+
+public partial class CategoryDetail
+{
+    /// <summary>
+    /// Single-column lookup.
+    /// </summary>
+    public string Category { get; set; }
+}

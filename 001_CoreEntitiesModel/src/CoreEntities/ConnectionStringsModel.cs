@@ -1,0 +1,10 @@
+using CoreEntities;
+
+namespace CoreEntities
+{
+    public class ConnectionStringsModel
+    {
+        public string TaltenexDatabase { get; set; }
+
+    }
+}

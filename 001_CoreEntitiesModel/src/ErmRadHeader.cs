@@ -1,0 +1,60 @@
+using System;
+
+namespace CoreEntities.Model;
+
+public partial class ErmRadHeader
+{
+    /// <summary>
+    /// Mirrors the lab header layout, but CaseId is not nullable here.
+    /// </summary>
+    public int IdHeader { get; set; }
+
+    /// <summary>
+    /// Non-nullable, so every radiology header needs a case id.
+    /// </summary>
+    public int CaseId { get; set; }
+
+    public DateTime? TanggalPembuatan { get; set; }
+
+    public TimeSpan? WaktuPembuatan { get; set; }
+
+    public string UserPembuat { get; set; }
+
+    public int? StatusUpdate { get; set; }
+
+    public DateTime? TanggalUpdate { get; set; }
+
+    public TimeSpan? WaktuUpdate { get; set; }
+
+    public string UserUpdate { get; set; }
+
+    public int? Status { get; set; }
+
+    /// <summary>
+    /// Booking and completion values are strings, unlike the DateTime creation fields.
+    /// </summary>
+    public string TanggalBooking { get; set; }
+
+    public string TanggalSelesai { get; set; }
+
+    public string WaktuSelesai { get; set; }
+
+    public string Pemeriksa { get; set; }
+
+    public string WaktuSampling { get; set; }
+
+    public string Keterangan { get; set; }
+
+    public string HasilReferensi { get; set; }
+
+    public string NoMr { get; set; }
+
+    public string Unit { get; set; }
+
+    /// <summary>
+    /// Separate from IdHeader; keep in mind which one detail rows match on.
+    /// </summary>
+    public int IdRadHeader { get; set; }
+
+    public int? StatusOrder { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace CoreEntities.Model;
+
+public partial class PatientSource
+{
+    public string PatientSource1 { get; set; } = null!;
+}

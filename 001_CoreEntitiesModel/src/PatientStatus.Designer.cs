@@ -1,0 +1,8 @@
+namespace CoreEntities.Model;
+
+public partial class PatientStatus
+{
+    public string Status { get; set; } = null!;
+
+    public string? Active { get; set; }
+}

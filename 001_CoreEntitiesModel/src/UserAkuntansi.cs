@@ -1,0 +1,35 @@
+namespace CoreEntities.Model;
+
+public partial class UserAkuntansi
+{
+    public string NamaUser { get; set; } = null!;
+
+    /// <summary>
+    /// Unlike User, UserId is required here while Password is optional.
+    /// </summary>
+    public string UserId { get; set; } = null!;
+
+    public string? Password { get; set; }
+
+    public string? HintPassword { get; set; }
+
+    public string? JawabHintPassword { get; set; }
+
+    public bool? Aktif { get; set; }
+
+    public bool? Tambah { get; set; }
+
+    public bool? Ubah { get; set; }
+
+    public bool? Hapus { get; set; }
+
+    public bool? Cetak { get; set; }
+
+    public bool? Supervisor { get; set; }
+
+    public bool? Administrator { get; set; }
+
+    public bool? UserOnly { get; set; }
+
+    public string? GroupUser { get; set; }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace CoreEntities.Model;
+
+public partial class VinvJoinRincianStokApotik
+{
+    /// <summary>
+    /// Same shape as VinvJoinRincianStok.
+    /// </summary>
+    public short? KodeWarehouse { get; set; }
+
+    public string KodeProduk { get; set; } = null!;
+
+    public DateTime? Tanggal { get; set; }
+
+    public double? Quantity { get; set; }
+
+    public int TransFlag { get; set; }
+}
