@@ -304,13 +304,13 @@ public partial class BelroFenContext : DbContext
     public virtual DbSet<_5AksesCrud> _5AksesCruds { get; set; }
 
     /// <summary>
-    /// This runs whenever an instance of the context is configured. It calls UseSqlServer without
-    /// checking optionsBuilder.IsConfigured, so every instance connects with this fixed connection
-    /// string regardless of options supplied elsewhere. Encrypt=false and
-    /// TrustServerCertificate=True turn off TLS and the certificate check for this connection, so
-    /// changing either one changes how the client negotiates with the server.
+    /// This runs whenever an instance of the context is configured. Options supplied elsewhere (the
+    /// program's AddDbContext) are kept; only an unconfigured instance reads the connection string
+    /// ConnectionStrings:TaltenexDatabase from the settings, through the Name= syntax.
     /// </summary>
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
-#warning To protect potentially sensitive information in your connection string, you should move it out of source code. You can avoid scaffolding the connection string by using the Name= syntax to read it from configuration - see https://go.microsoft.com/fwlink/?linkid=2131148. For more guidance on storing connection strings, see http://go.microsoft.com/fwlink/?LinkId=723263.
-        => optionsBuilder.UseSqlServer( "Server=203.0.113.10;Database=Medical;User Id=sa;Password=<PASSWORD>;TrustServerCertificate=True;Encrypt=false");
+    {
+        if (!optionsBuilder.IsConfigured)
+            optionsBuilder.UseSqlServer("Name=ConnectionStrings:TaltenexDatabase");
+    }
 }

@@ -292,7 +292,6 @@ namespace CoreEntities.Model
         public virtual DbSet<ErmHeaderRacikan> ErmHeaderRacikans { get; set; } = null!;
         public virtual DbSet<ErmHeaderTindakan> ErmHeaderTindakans { get; set; } = null!;
         public virtual DbSet<EyeExamination> EyeExaminations { get; set; } = null!;
-        public virtual DbSet<FingerPrint> FingerPrints { get; set; } = null!;
         public virtual DbSet<FingerPrintLog> FingerPrintLogs { get; set; } = null!;
         public virtual DbSet<FinishingAktivasi> FinishingAktivasis { get; set; } = null!;
         public virtual DbSet<FinishingTindakan> FinishingTindakans { get; set; } = null!;
@@ -392,7 +391,6 @@ namespace CoreEntities.Model
         public virtual DbSet<IpdSuratTurun> IpdSuratTurunTaruns { get; set; } = null!;
         public virtual DbSet<IpdVerifPemulanganHd> IpdVerifPemulanganHds { get; set; } = null!;
         public virtual DbSet<JadwalFeeHarian> JadwalFeeHarians { get; set; } = null!;
-        public virtual DbSet<Job> Jobs { get; set; } = null!;
         public virtual DbSet<JobDocument> JobDocuments { get; set; } = null!;
         public virtual DbSet<JobWorkflow> JobWorkflows { get; set; } = null!;
         /// <summary>
@@ -409,7 +407,6 @@ namespace CoreEntities.Model
         /// this class the bare name refers to the property, not the type.
         /// </summary>
         public virtual DbSet<Kabupatenkota> Kabupatenkota { get; set; } = null!;
-        public virtual DbSet<Kecamatan> Kecamatans { get; set; } = null!;
 
         public virtual DbSet<KehamilanRisikoTinggi> KehamilanRisikoTinggis { get; set; } = null!;
         public virtual DbSet<KesimpulanRawat> KesimpulanRawats { get; set; } = null!;
@@ -498,7 +495,6 @@ namespace CoreEntities.Model
         public virtual DbSet<Pasien> Pasiens { get; set; } = null!;
         public virtual DbSet<PatientCard> PatientCards { get; set; } = null!;
         public virtual DbSet<PatientCategory> PatientCategories { get; set; } = null!;
-        public virtual DbSet<Payment> Payments { get; set; } = null!;
         public virtual DbSet<PaymentAdvance> PaymentAdvances { get; set; } = null!;
         public virtual DbSet<PaymentAdvance2> PaymentAdvance2s { get; set; } = null!;
         public virtual DbSet<PemanggilanAntrianPoli> PemanggilanAntrianPolis { get; set; } = null!;
@@ -550,7 +546,6 @@ namespace CoreEntities.Model
         public virtual DbSet<RekapBillFinance> RekapBillFinances { get; set; } = null!;
         public virtual DbSet<ReligionName> ReligionNames { get; set; } = null!;
         public virtual DbSet<ReservasiRanjang> ReservasiRanjangs { get; set; } = null!;
-        public virtual DbSet<ResumeMedi> ResumeMedis { get; set; } = null!;
         /// <summary>
         /// The type ResumeMed2 is exposed as ResumeMeds, while the separate ResumeMedi type is
         /// exposed as ResumeMedis. The two names differ by one letter, so take care not to swap
@@ -562,11 +557,9 @@ namespace CoreEntities.Model
         public virtual DbSet<RmMapping> RmMappings { get; set; } = null!;
         public virtual DbSet<RmStatus> RmStatuses { get; set; } = null!;
 
-        public virtual DbSet<Room> Rooms { get; set; } = null!;
         public virtual DbSet<RoomCategory> RoomCategories { get; set; } = null!;
         public virtual DbSet<RoomClass> RoomClasses { get; set; } = null!;
         public virtual DbSet<RoomPrice> RoomPrices { get; set; } = null!;
-        public virtual DbSet<RoomStatus> RoomStatuses { get; set; } = null!;
         public virtual DbSet<RoomWpjourney> RoomWpjourneys { get; set; } = null!;
         public virtual DbSet<RujukanPoli> RujukanPolis { get; set; } = null!;
         public virtual DbSet<SaranaSign> SaranaSigns { get; set; } = null!;
@@ -599,7 +592,6 @@ namespace CoreEntities.Model
         public virtual DbSet<TipeJenisPelayanan> TipeJenisPelayanans { get; set; } = null!;
         public virtual DbSet<Tracer> Tracers { get; set; } = null!;
         public virtual DbSet<Transaction> Transactions { get; set; } = null!;
-        public virtual DbSet<TransactionType> TransactionTypes { get; set; } = null!;
         /// <summary>
         /// The property has the same name as its type, TransferDrugs. Inside this class the bare
         /// name refers to the property.

@@ -1,0 +1,8 @@
+namespace CoreEntities.DTO;
+
+public class Coding
+{
+    public string system { get; set; }
+    public string code { get; set; }
+    public string display { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace CoreEntities.Model;
+
+public partial class MappingActiva
+{
+}

@@ -1,0 +1,6 @@
+namespace CoreRepositories.Interfacases;
+
+public interface IEmailService
+{
+    Task<bool> SendEmail();
+}
