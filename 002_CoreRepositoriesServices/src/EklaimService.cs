@@ -1,6 +1,12 @@
+using CoreEntities.DBContext;
+using CoreEntities.DTO;
 using CoreRepositories.Interfacases;
 using Dapper;
+using Hangfire;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -12,6 +18,30 @@ namespace CoreRepositories.Services
 {
     public partial class EklaimService : IEklaimService
     {
+        private readonly ILogger<EklaimService> logger;
+        private readonly IDbConnection connection;
+        private readonly IOptions<EklaimSetting> eklaimSetting;
+        private readonly IOptions<ProjectSettings> projectSetting;
+        private readonly IWebHostEnvironment _env;
+        private readonly IConfiguration _configuration;
+        private readonly HttpClient httpClient;
+        private readonly IBackgroundJobClient backgroundJobClient;
+
+        public EklaimService(ILogger<EklaimService> logger, DBTaltenexContext dbTaltenexContext,
+            IOptions<EklaimSetting> eklaimSetting, IOptions<ProjectSettings> projectSetting,
+            IWebHostEnvironment env, IConfiguration configuration, HttpClient httpClient,
+            IBackgroundJobClient backgroundJobClient)
+        {
+            this.logger = logger;
+            connection = dbTaltenexContext.CreateConnection();
+            this.eklaimSetting = eklaimSetting;
+            this.projectSetting = projectSetting;
+            _env = env;
+            _configuration = configuration;
+            this.httpClient = httpClient;
+            this.backgroundJobClient = backgroundJobClient;
+        }
+
         /// <summary>
         /// Sends a stage-1 grouping request for one claim number and saves the returned case-group
         /// code, description and tariff against the visit. Returns false on a non-200 reply or on

@@ -1,0 +1,5 @@
+namespace CoreRepositories.Interfacases;
+
+public interface IEklaimService
+{
+}
