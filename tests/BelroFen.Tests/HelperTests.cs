@@ -27,6 +27,21 @@ public class HelperTests
     }
 
     [Fact]
+    public void BpjsAnswerIsDecryptedThenDecompressed()
+    {
+        const string json = "{\"peserta\":{\"noKartu\":\"0001234567890\",\"nama\":\"PASIEN UJI\",\"hakKelas\":{\"kode\":\"3\"}},\"sep\":\"0301R0011121V000001 aaaaaaaaaaaaaaaaaaaaaaaaaaaa\"}";
+        const string compressed = "N4IgDgpgzhBOAuBDEAuUA7A9gaUQgrqiAAykCMATAMwAsArAGwDsAHAJzEgA0I6iAtshQgACgEEAygEkAogDkABAFUAUlO4gAFogDW2CABtEUVKB2YAJhCJUQAXzs8YYIsSrEyAJXJlKZAGqkQWQKiGHhEZFR0fZAA";
+        var key = "consid" + "secret" + "1700000000";
+        var keys = Helper.GetHashKeys(key);
+        using var aes = System.Security.Cryptography.Aes.Create();
+        var plain = System.Text.Encoding.UTF8.GetBytes(compressed);
+        var answer = Convert.ToBase64String(aes.CreateEncryptor(keys[0], keys[1]).TransformFinalBlock(plain, 0, plain.Length));
+
+        Assert.Equal(json, Helper.LzStringDecrypt(key, answer));
+        Assert.Equal("", Helper.LzStringDecrypt("another key", answer));
+    }
+
+    [Fact]
     public void FindTextPositionInPdfFindsKeywordOnItsPage()
     {
         var ms = new MemoryStream();
