@@ -1,0 +1,114 @@
+using System.Net;
+using System.Text;
+using System.Text.Json;
+using CoreEntities.DTO;
+using CoreEntities.Tool;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
+using Xunit;
+
+namespace BelroFen.Tests;
+
+/// <summary>
+/// The real program with a short connect timeout: SQL Server is absent, so the first query fails fast.
+/// </summary>
+public class MobileJknFactory : WebApplicationFactory<Program>
+{
+    protected override void ConfigureWebHost(IWebHostBuilder builder) =>
+        builder.UseSetting("ConnectionStrings:TaltenexDatabase",
+            "Server=127.0.0.1;Database=Medical;User Id=sa;Password=;TrustServerCertificate=True;Encrypt=false;Connect Timeout=1");
+}
+
+public class MobileJknTests : IClassFixture<MobileJknFactory>
+{
+    private const string Antrean = "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"kodepoli\":\"INT\",\"tanggalperiksa\":\"2030-01-02\",\"keluhan\":\"demam\"}";
+    private const string Peserta = "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"nama\":\"Budi\",\"tanggallahir\":\"1990-01-02\"}";
+
+    private readonly MobileJknFactory factory;
+    private readonly string key;
+
+    public MobileJknTests(MobileJknFactory factory)
+    {
+        this.factory = factory;
+        key = factory.Services.GetRequiredService<IOptions<JwtSettings>>().Value.Key;
+    }
+
+    private async Task<(HttpStatusCode status, int code, string message)> Send(string method, string url, string body, params (string name, string value)[] headers)
+    {
+        var request = new HttpRequestMessage(new HttpMethod(method), url);
+        if (body != null)
+            request.Content = new StringContent(body, Encoding.UTF8, "application/json");
+        foreach (var (name, value) in headers)
+            request.Headers.Add(name, value);
+        var response = await factory.CreateClient().SendAsync(request);
+        using var json = JsonDocument.Parse(await response.Content.ReadAsStringAsync());
+        var metadata = json.RootElement.GetProperty("metadata");
+        return (response.StatusCode, metadata.GetProperty("code").GetInt32(), metadata.GetProperty("message").GetString()!);
+    }
+
+    private Task<(HttpStatusCode status, int code, string message)> SendWithToken(string method, string url, string body, string token) =>
+        Send(method, url, body, ("x-username", "jkn"), ("x-token", token));
+
+    [Fact]
+    public async Task AuthWithoutHeadersGivesNoToken()
+    {
+        var (status, code, message) = await Send("GET", "v1/api/auth", null);
+
+        Assert.Equal(HttpStatusCode.Created, status);
+        Assert.Equal(201, code);
+        Assert.Equal("Error has Occured, Username Required", message);
+    }
+
+    [Theory]
+    [InlineData("GET", "v1/api/antrean/status/INT/02-01-2030", null, "Format Tanggal Periksa Tidak Sesuai")]
+    [InlineData("GET", "v2/api/antrean/sisapeserta/0001/INT/2030-13-01", null, "Format Tanggal Periksa Tidak Sesuai")]
+    [InlineData("POST", "v1/api/antrean", "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"kodepoli\":\"INT\",\"tanggalperiksa\":\"2030/01/02\",\"keluhan\":\"demam\"}", "Format Tanggal Periksa Tidak Sesuai")]
+    [InlineData("PUT", "v2/api/antrean/batal", "{\"nomorkartu\":\"0001\",\"kodepoli\":\"INT\",\"tanggalperiksa\":\"2030-1-2\"}", "Format Tanggal Periksa Tidak Sesuai")]
+    [InlineData("POST", "v1/api/peserta", "{\"nama\":\"Budi\",\"tanggallahir\":\"1990-02-30\"}", "Format Tanggal Lahir Tidak Sesuai")]
+    public async Task ConfiguredKeyTokenPassesAndForgedTokenIsRefused(string method, string url, string body, string dateError)
+    {
+        var forged = await SendWithToken(method, url, body, Helper.GenerateToken("jkn", "another-key-of-32-characters-or-more!"));
+        var valid = await SendWithToken(method, url, body, Helper.GenerateToken("jkn", key));
+
+        Assert.Equal((HttpStatusCode.Created, 201, "Error has Occured, token invalid / expired"), forged);
+        Assert.Equal((HttpStatusCode.Created, 201, "Error has Occured, " + dateError), valid);
+    }
+
+    [Theory]
+    [InlineData("POST", "v2/api/antrean", "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"kodepoli\":\"INT\",\"tanggalperiksa\":\"2030-01-02\"}", "Keluhan Required")]
+    [InlineData("PUT", "v1/api/antrean/batal", "{\"kodepoli\":\"INT\",\"tanggalperiksa\":\"2030-01-02\"}", "No Kartu Required")]
+    public async Task MissingBodyFieldGetsControllerAnswer(string method, string url, string body, string error)
+    {
+        var answer = await SendWithToken(method, url, body, Helper.GenerateToken("jkn", key));
+
+        Assert.Equal((HttpStatusCode.Created, 201, "Error has Occured, " + error), answer);
+    }
+
+    [Theory]
+    [InlineData("GET", "v2/api/antrean/status/INT/2030-01-02", null)]
+    [InlineData("GET", "v1/api/antrean/sisapeserta/0001/INT/2030-01-02", null)]
+    [InlineData("POST", "v2/api/antrean", Antrean)]
+    [InlineData("PUT", "v1/api/antrean/batal", Antrean)]
+    [InlineData("POST", "v2/api/peserta", Peserta)]
+    public async Task SqlErrorAnswers201(string method, string url, string body)
+    {
+        var (status, code, message) = await SendWithToken(method, url, body, Helper.GenerateToken("jkn", key));
+
+        Assert.Equal(HttpStatusCode.Created, status);
+        Assert.Equal(201, code);
+        Assert.StartsWith("Error has Occured, ", message);
+        Assert.Contains("SQL Server", message);
+    }
+
+    [Fact]
+    public async Task AuthCredentialLookupSqlErrorAnswers201()
+    {
+        var (status, code, message) = await Send("GET", "v2/api/auth", null, ("x-username", "jkn"), ("x-password", "secret"));
+
+        Assert.Equal(HttpStatusCode.Created, status);
+        Assert.Equal(201, code);
+        Assert.Contains("SQL Server", message);
+    }
+}
