@@ -35,6 +35,10 @@ builder.Services.AddDbContext<BelroFenContext>(options =>
     options.UseSqlServer(configuration.GetConnectionString("TaltenexDatabase")));
 
 builder.Services.AddHttpClient<IEmailService, EmailService>();
+builder.Services.AddScoped<ICoreService, CoreService>();
+builder.Services.AddHttpClient<ICurlService, CurlService>();
+builder.Services.AddHttpClient<ISatuSehatResourcesService, SatuSehatResourcesService>();
+builder.Services.AddScoped<ISatuSehatService, SatuSehatService>();
 
 var app = builder.Build();
 

@@ -54,4 +54,13 @@ public partial class SatuSehatCredential
     public long? DistrictCode { get; set; }
 
     public long? VillageCode { get; set; }
+
+    /// <summary>
+    /// Time and issue stamps that sign the token request, and the consent key.
+    /// </summary>
+    public string? TimeProcess { get; set; }
+
+    public string? Issued { get; set; }
+
+    public string? KeyConsent { get; set; }
 }

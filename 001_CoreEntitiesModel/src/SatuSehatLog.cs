@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace CoreEntities.Model;
 
@@ -36,4 +37,42 @@ public partial class SatuSehatLog
     public string? SatuSehatId { get; set; }
 
     public string? CreatedBy { get; set; }
+
+    /// <summary>
+    /// Details the services fill in that have no column in the log table, so they are not
+    /// written with the row.
+    /// </summary>
+    [NotMapped] public DateTime? EndDate { get; set; }
+
+    [NotMapped] public string? ActionType { get; set; }
+
+    [NotMapped] public int StatusCode { get; set; }
+
+    [NotMapped] public string? StatusLog { get; set; }
+
+    [NotMapped] public string? AlasanPost { get; set; }
+
+    [NotMapped] public Guid ApproveBy { get; set; }
+
+    [NotMapped] public Guid ReferenceId { get; set; }
+
+    [NotMapped] public string? ApiType { get; set; }
+
+    [NotMapped] public string? HttpMethod { get; set; }
+
+    [NotMapped] public string? RequestId { get; set; }
+
+    [NotMapped] public string? ReferenceModul { get; set; }
+
+    [NotMapped] public string? Page { get; set; }
+
+    [NotMapped] public string? Metode { get; set; }
+
+    [NotMapped] public string? Sukses { get; set; }
+
+    [NotMapped] public string? Gagal { get; set; }
+
+    [NotMapped] public Guid EditBy { get; set; }
+
+    [NotMapped] public DateTime EditDate { get; set; }
 }

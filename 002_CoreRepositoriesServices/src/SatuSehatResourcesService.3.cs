@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using CoreRepositories.Interfacases;
-using CoreRepositories.Utility;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using CoreEntities.Model;
@@ -10,7 +9,6 @@ using System.Threading.Tasks;
 using Hangfire;
 using System.Security.Cryptography;
 using System.Linq.Expressions;
-using CoreEntities.Tool.ExtClass;
 using System.Runtime.CompilerServices;
 using System.Net.NetworkInformation;
 using System.Transactions;
@@ -19,7 +17,6 @@ using System;
 using Dapper;
 using Microsoft.EntityFrameworkCore.Metadata.Internal;
 using Microsoft.Data.SqlClient;
-using StackExchange.Redis;
 using Newtonsoft.Json.Converters;
 using System.Net.Http;
 

@@ -2,7 +2,6 @@
 using System.Reflection;
 using CoreEntities.Model;
 using CoreEntities.Tool;
-using CoreEntities.ViewModels;
 using CoreRepositories.Interfacases;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
@@ -39,11 +38,11 @@ namespace CoreRepositories.Services
             var organizationId = credential.OrganizationId;
             var patientDetails = await GetPatientByNik(patientNik);
             // Takes the first search match for the NIK; an empty result makes this indexing throw.
-            string patientId = patientDetails.resource.entry[0].resource.id;
-            string patientName = patientDetails.resource.entry[0].resource.name[0].text;
+            string patientId = patientDetails.entry[0].resource.id;
+            string patientName = patientDetails.entry[0].resource.name[0].text;
             var nakesDetails = await GetPractitionerByNik(nakesNik);
-            string nakesId = nakesDetails.resource.entry[0].resource.id;
-            string nakesName = nakesDetails.resource.entry[0].resource.name[0].text;
+            string nakesId = nakesDetails.entry[0].resource.id;
+            string nakesName = nakesDetails.entry[0].resource.name[0].text;
             var getKunjunganByCaseById = await coreService.GetKunjunganByCaseId(caseId);
             var encounterSatuSehatId = getKunjunganByCaseById.EncounterSatusSehatId;
             if (string.IsNullOrEmpty(encounterSatuSehatId))
@@ -61,7 +60,7 @@ namespace CoreRepositories.Services
             encounterSatuSehatId = getKunjunganByCaseById.EncounterSatusSehatId;
             var getPemeriksaanByCaseId = await coreService.GetPemeriksaanFisikByCaseId(caseId);
             string diagnosaPrimer = getPemeriksaanByCaseId.diagnosaPrimer;
-            var medicationdb = await GetMedicationRequest(caseId);
+            dynamic medicationdb = await GetMedicationRequest(caseId);
             // Hospital installations keep the primary diagnosis as "code - text", so only the part
             // before the first " - " is kept; e.g. "A09 - Diarrhoea" becomes "A09". Other
             // installations are taken to store the code alone.

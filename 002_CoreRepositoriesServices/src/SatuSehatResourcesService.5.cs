@@ -1,9 +1,6 @@
 using CoreEntities.Model;
-using CoreEntities.Settings;
 using CoreEntities.Tool;
-using CoreRepositories.Interface;
 using CoreRepositories.Interfacases;
-using CoreRepositories.Service;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -84,10 +81,10 @@ namespace CoreRepositories.Services
                 diagnosaPrimer = icdData.Alias;
             }
 
-            // The "drugs" log entry marks that the Medication for this case was already sent, and
+            // The "drug" log entry marks that the Medication for this case was already sent, and
             // its SatuSehatId is what medicationReference points at. This is a different module
             // from "drugstatement", which this method writes.
-            SatuSehatLog medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drugs");
+            SatuSehatLog medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drug");
 
             // Only a missing log triggers a send. If SendPharmacyDrug returns false, medication
             // stays null and reading medication.SatuSehatId while building the payload throws a
@@ -99,7 +96,7 @@ namespace CoreRepositories.Services
                 if (sendMedication)
                 {
                     // Re-read after sending so the newly written log and its SatuSehatId are used.
-                    medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drugs");
+                    medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drug");
                 }
 
             }

@@ -38,16 +38,16 @@ namespace CoreRepositories.Services
         public async Task<bool> SendEncounterToSatuSehat(string caseId, string patientNik, string nakesNik, string type, string createBy)
         {
             SatuSehatLog log = new SatuSehatLog();
-            log.Service = $"Create Encounter {type}";
+            log.Description = $"Create Encounter {type}";
             log.CaseId = caseId;
-            // StartDate is set before the database and lookup calls, so the logged duration
+            // CreatedDate is set before the database and lookup calls, so the logged duration
             // includes them.
-            log.StartDate = DateTime.Now;
+            log.CreatedDate = DateTime.Now;
 
             var encounter = await GetEncounter(patientNik, caseId, type);
             if (encounter == null)
             {
-                log.SuccessOrError = "WARNING - Kode Kunjungan Pasien Belum Ada";
+                log.Status = "WARNING - Kode Kunjungan Pasien Belum Ada";
                 log.EndDate = DateTime.Now;
 
                 _ = await AddLogSatuSehat(log);
@@ -60,7 +60,7 @@ namespace CoreRepositories.Services
             string patientId = await GetIdPatientSatuSehat(encounter.subjectIdentifier);
             if (string.IsNullOrEmpty(patientId))
             {
-                log.SuccessOrError = "WARNING - Patient Id Tidak ada di Satu Sehat";
+                log.Status = "WARNING - Patient Id Tidak ada di Satu Sehat";
                 log.EndDate = DateTime.Now;
 
                 _ = await AddLogSatuSehat(log);
@@ -76,7 +76,7 @@ namespace CoreRepositories.Services
                 nakesId = await GetIdPractitionerSatuSehat(nakesNik);
                 if (string.IsNullOrEmpty(nakesId))
                 {
-                    log.SuccessOrError = "WARNING - Nakes Id Tidak ada di Satu Sehat";
+                    log.Status = "WARNING - Nakes Id Tidak ada di Satu Sehat";
                     log.EndDate = DateTime.Now;
 
                     _ = await AddLogSatuSehat(log);
@@ -90,7 +90,7 @@ namespace CoreRepositories.Services
                 nakesId = await GetIdPractitionerSatuSehat(encounter.nakesNik);
                 if (string.IsNullOrEmpty(nakesId))
                 {
-                    log.SuccessOrError = "WARNING - Nakes Id Tidak ada di Satu Sehat";
+                    log.Status = "WARNING - Nakes Id Tidak ada di Satu Sehat";
                     log.EndDate = DateTime.Now;
 
                     _ = await AddLogSatuSehat(log);
@@ -106,7 +106,7 @@ namespace CoreRepositories.Services
                 locationId = await GetIdLocation(encounter.locationId);
                 if (string.IsNullOrEmpty(locationId))
                 {
-                    log.SuccessOrError = "WARNING - LocationId Tidak ada di Satu Sehat";
+                    log.Status = "WARNING - LocationId Tidak ada di Satu Sehat";
                     log.EndDate = DateTime.Now;
 
                     _ = await AddLogSatuSehat(log);
@@ -118,7 +118,7 @@ namespace CoreRepositories.Services
             SatuSehatCredential credential = await GetAccessSatuSehatMedicationReq();
             if (credential == null)
             {
-                log.SuccessOrError = "ERROR - Credentials Satu Sehat belum dikonfigurasi";
+                log.Status = "ERROR - Credentials Satu Sehat belum dikonfigurasi";
                 log.EndDate = DateTime.Now;
 
                 _ = await AddLogSatuSehat(log);
@@ -128,11 +128,11 @@ namespace CoreRepositories.Services
 
             string timeProcess = credential.TimeProcess;
             string issued = credential.Issued;
-            string clientId = credential.ClientID;
+            string clientId = credential.ClientKey;
             string clientSecret = credential.ClientSecret;
             string consentKey = credential.KeyConsent;
-            string organitationID = credential.OrganizationID;
-            string endPoint = credential.EndPoint;
+            string organitationID = credential.OrganizationId;
+            string endPoint = credential.BaseUrl;
 
 
             // The signature is built from clientId and TimeProcess and is needed before the token
@@ -147,7 +147,7 @@ namespace CoreRepositories.Services
                 // server.
                 if (responFromServer == null)
                 {
-                    log.SuccessOrError = "ERROR";
+                    log.Status = "ERROR";
                     log.EndDate = DateTime.Now;
 
                     _ = await AddLogSatuSehat(log);
@@ -155,7 +155,7 @@ namespace CoreRepositories.Services
                     return false;
                 }
 
-                log.SuccessOrError = "SUCCESS";
+                log.Status = "SUCCESS";
                 log.EndDate = DateTime.Now;
 
                 _ = await AddLogSatuSehat(log);
@@ -164,7 +164,7 @@ namespace CoreRepositories.Services
             }
 
             // Reached only when the access token came back null or empty.
-            log.SuccessOrError = "ERROR - ACCESS TOKEN NULL";
+            log.Status = "ERROR - ACCESS TOKEN NULL";
             log.EndDate = DateTime.Now;
 
             _ = await AddLogSatuSehat(log);

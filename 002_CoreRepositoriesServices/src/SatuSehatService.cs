@@ -1,15 +1,11 @@
 using CoreEntities;
 using CoreEntities.Model;
-using CoreEntities.ViewModel;
-using CoreEntities.ViewModel.SatuSehat;
 using CoreRepositories.Interfacases;
 using Hangfire;
-using Hl7.Fhir.Model;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
-using Renvenor.Clover.Core.ViewModel.MdmPatient;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -19,11 +15,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Threading.Tasks;
-using static CoreEntities.ViewModel.HttpResponseMessageSurvey;
-using static CoreRepositories.Services.JKNAntrianService;
-using static CoreRepositories.Services.JKNMappingService;
 using static CoreRepositories.Services.SatuSehatService;
-using Encounter = Hl7.Fhir.Model.Encounter;
 using Task = System.Threading.Tasks.Task;
 
 namespace CoreRepositories.Services
@@ -48,46 +40,46 @@ namespace CoreRepositories.Services
             {
                 checkToken();
 
-                // patientNik and kategori are not checked here. kategori is only concatenated into
+                // kategori is not checked here. It is only concatenated into
                 // log text, so a null value shows up as an empty string rather than an error.
-                if (string.IsNullOrEmpty(caseId) || string.IsNullOrEmpty(encounterSatuSehatId) || string.IsNullOrEmpty(nakesNik) || string.IsNullOrEmpty(nakesNik))
+                if (string.IsNullOrEmpty(caseId) || string.IsNullOrEmpty(encounterSatuSehatId) || string.IsNullOrEmpty(nakesNik) || string.IsNullOrEmpty(patientNik))
                 {
                     // This log and the two below call Guid.Parse(createBy). A null or malformed
                     // createBy throws, so the catch runs and no log entry is written.
                     await createLogSatuSehatAsync(new SatuSehatLog
                     {
-                        Id = Guid.Empty,
+                        SatuSehatLogId = 0,
                         ActionType = "UPDATE",
                         StatusCode = 999,
-                        StatusType = "F",
+                        Status = "F",
                         StatusLog = "ðŸ›‘" + " ID kasus tidak diisi.",
                         AlasanPost = "",
                         Response = "",
                         ApproveBy = Guid.Empty,
                         ReferenceId = Guid.Empty,
                         ApiType = "UPDATE ENCOUNTER",
-                        Endpoint = BaseUrlSatuSehat + "/Encounter/" + encounterSatuSehatId,
+                        Api = BaseUrlSatuSehat + "/Encounter/" + encounterSatuSehatId,
                         HttpMethod = "POST",
                         RequestId = "0",
-                        Entitas = "Encounter ",
+                        Module = "Encounter ",
                         ReferenceModul = "",
                         Page = "SatuSehat/Services/SatuSehatService.cs ",
                         Metode = "updateEncounterSatuSehatAsync",
                         Sukses = "-",
                         Gagal = "ðŸ›‘",
-                        Message = "ðŸ›‘" + "Harap diisi data  Kasus ( Encounter ID ), No. Registrasi dan siapkan tanggal Encounter ",
-                        CreateBy = Guid.Parse(createBy),
+                        Description = "ðŸ›‘" + "Harap diisi data  Kasus ( Encounter ID ), No. Registrasi dan siapkan tanggal Encounter ",
+                        CreatedBy = Guid.Parse(createBy).ToString(),
                         EditBy = Guid.Empty,
-                        CreateDate = currentTime,
+                        CreatedDate = currentTime,
                         EditDate = currentTime
                     });
                 }
                 else
                 {
-                    // Guid.Parse throws on a non-GUID caseId, which goes straight to the catch
+                    // int.Parse throws on a non-numeric caseId, which goes straight to the catch
                     // without a log entry. A well-formed id that matches no row gives null and
                     // takes the "Case Id" branch.
-                    var dataCase = await _context.Cases.Where(c => c.Id == Guid.Parse(caseId)).FirstOrDefaultAsync();
+                    var dataCase = await _context.Cases.Where(c => c.CaseId == int.Parse(caseId)).FirstOrDefaultAsync();
 
                     if (dataCase != null)
                     {
@@ -110,63 +102,63 @@ namespace CoreRepositories.Services
                             // is stored as 0, while Response keeps the name.
                             await createLogSatuSehatAsync(new SatuSehatLog
                             {
-                                Id = Guid.Empty,
+                                SatuSehatLogId = 0,
                                 ActionType = "UPDATE",
                                 StatusCode = int.TryParse(response.StatusCode.ToString(), out int statusCode) ? statusCode : 0,
-                                StatusType = "F",
+                                Status = "F",
                                 Response = response.StatusCode.ToString(),
                                 StatusLog = "ðŸ›‘ " + "menemukan bahwa ID Encounter tersebut Gagal!",
                                 AlasanPost = "Encounter Tidak ditemukan!",
                                 ApiType = (kategori == "S" ? "Step 4" : "Step 4.") + " UPDATE " + kategori + "",
                                 ApproveBy = Guid.Empty,
                                 ReferenceId = Guid.Empty,
-                                Endpoint = BaseUrlSatuSehat + "/Encounter/" + encounterSatuSehatId,
+                                Api = BaseUrlSatuSehat + "/Encounter/" + encounterSatuSehatId,
                                 HttpMethod = "GET",
                                 RequestId = "0",
-                                Entitas = "Encounter " + kategori,
+                                Module = "Encounter " + kategori,
                                 ReferenceModul = "Kasus Registrasi Satusehat",
                                 Page = "SatuSehat/Services/SatuSehatService.cs ",
                                 Metode = "updateEncounterSatuSehatAsync",
                                 Sukses = "",
                                 Gagal = "ðŸ›‘ ",
-                                Message = "ðŸ›‘ " + "menemukan bahwa ID Encounter tersebut Gagal!",
-                                CreateBy = Guid.Parse(createBy),
+                                Description = "ðŸ›‘ " + "menemukan bahwa ID Encounter tersebut Gagal!",
+                                CreatedBy = Guid.Parse(createBy).ToString(),
                                 EditBy = Guid.Empty,
-                                CreateDate = currentTime,
+                                CreatedDate = currentTime,
                                 EditDate = currentTime
                             });
                         }
                     }
                     else
                     {
-                        // Reached when caseId is a valid GUID with no matching Cases row. The
+                        // Reached when caseId is a valid number with no matching Cases row. The
                         // platform is never called on this path, although the entry records a GET
                         // endpoint.
                         await createLogSatuSehatAsync(new SatuSehatLog
                         {
-                            Id = Guid.Empty,
+                            SatuSehatLogId = 0,
                             ActionType = "UPDATE",
                             StatusCode = 999,
-                            StatusType = "F",
+                            Status = "F",
                             Response = "",
                             StatusLog = "ðŸ›‘ " + "memeriksa kategori " + kategori + ".",
                             AlasanPost = "",
                             ApproveBy = Guid.Empty,
                             ReferenceId = Guid.Empty,
                             ApiType = (kategori == "S" ? "Step 4." : "Step 4.") + " UPDATE " + kategori + " ",
-                            Endpoint = BaseUrlSatuSehat + "/Encounter/" + encounterSatuSehatId,
+                            Api = BaseUrlSatuSehat + "/Encounter/" + encounterSatuSehatId,
                             HttpMethod = "GET",
                             RequestId = "0",
-                            Entitas = "Encounter " + kategori,
+                            Module = "Encounter " + kategori,
                             ReferenceModul = "Kasus Registrasi Satusehat",
                             Page = "SatuSehat/Services/SatuSehatService.cs ",
                             Metode = "updateEncounterSatuSehatAsync",
                             Sukses = "",
                             Gagal = "ðŸ›‘ ",
-                            Message = "ðŸ›‘ " + "Case Id tidak ditemukan/SALAH ID!",
-                            CreateBy = Guid.Parse(createBy),
+                            Description = "ðŸ›‘ " + "Case Id tidak ditemukan/SALAH ID!",
+                            CreatedBy = Guid.Parse(createBy).ToString(),
                             EditBy = Guid.Empty,
-                            CreateDate = currentTime,
+                            CreatedDate = currentTime,
                             EditDate = currentTime
                         });
                     }

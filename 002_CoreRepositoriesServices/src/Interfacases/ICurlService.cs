@@ -1,0 +1,6 @@
+namespace CoreRepositories.Interfacases;
+
+public interface ICurlService
+{
+    Task<string> SendRequest(string body, string endpoint, string caller, string httpMethod);
+}
