@@ -36,6 +36,10 @@ builder.Services.AddDbContext<BelroFenContext>(options =>
 
 builder.Services.AddHttpClient<IEmailService, EmailService>();
 builder.Services.AddScoped<IMobileJknService, MobileJknService>();
+builder.Services.AddScoped<ICoreService, CoreService>();
+builder.Services.AddHttpClient<ICurlService, CurlService>();
+builder.Services.AddHttpClient<ISatuSehatResourcesService, SatuSehatResourcesService>();
+builder.Services.AddScoped<ISatuSehatService, SatuSehatService>();
 
 var app = builder.Build();
 
