@@ -24,6 +24,7 @@ builder.Services.Configure<EklaimSetting>(configuration.GetSection(nameof(Eklaim
 builder.Services.Configure<PiwapiSetting>(configuration.GetSection(nameof(PiwapiSetting)));
 builder.Services.Configure<SatuSehatSettingUISettings>(configuration.GetSection(nameof(SatuSehatSettingUISettings)));
 builder.Services.Configure<TwilioSetting>(configuration.GetSection(nameof(TwilioSetting)));
+builder.Services.Configure<EclaimConfig>(configuration.GetSection(nameof(EclaimConfig)));
 
 builder.Services.AddControllersWithViews();
 
@@ -35,6 +36,7 @@ builder.Services.AddDbContext<BelroFenContext>(options =>
     options.UseSqlServer(configuration.GetConnectionString("TaltenexDatabase")));
 
 builder.Services.AddHttpClient<IEmailService, EmailService>();
+builder.Services.AddHttpClient<IEklaimService, EklaimService>();
 
 var app = builder.Build();
 

@@ -1,7 +1,5 @@
 using CoreEntities.DTO;
-using CoreEntities.Entities.Main;
 using CoreEntities.Tool;
-using CoreRepositories.DbContecxt;
 using CoreRepositories.Interfacases;
 using Hangfire;
 using Microsoft.Extensions.Logging;

@@ -1,7 +1,4 @@
-using CoreEntities.DataContext;
-using CoreEntities.DataModel;
 using CoreRepositories.Interfacases;
-using CoreRepositories.Payloads;
 using Hangfire;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -19,6 +16,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Dapper;
 
 namespace CoreRepositories.Services
 {
@@ -92,6 +90,38 @@ GenerateClaimDocumentAsync(string caseId, string transactionIdParam, string sign
             var stream = await CreatePdfStreamAsync(result, caseId, doc_id, json, true);
 
             return (stream, $"{doc_id}.pdf", doc_id, json, "");
+        }
+
+        /// <summary>
+        /// The claim document: its id and case, then every column of every claim row; with withQr
+        /// the document JSON follows as a QR code. The stream is returned rewound.
+        /// </summary>
+        private Task<MemoryStream> CreatePdfStreamAsync(IEnumerable<dynamic> rows, string caseId, string docId, string json, bool withQr)
+        {
+            var ms = new MemoryStream();
+            var document = new Document(PageSize.A4, 40f, 40f, 40f, 40f);
+            var writer = PdfWriter.GetInstance(document, ms);
+            writer.CloseStream = false;
+            document.Open();
+
+            var fontTitle = FontFactory.GetFont("Helvetica-Bold", 12);
+            var fontNormal = FontFactory.GetFont("Helvetica", 9);
+            document.Add(new Paragraph($"Claim Document {docId}", fontTitle));
+            document.Add(new Paragraph($"Case ID: {caseId}", fontNormal));
+            foreach (IDictionary<string, object> row in rows)
+            {
+                var table = new PdfPTable(2) { WidthPercentage = 100, SpacingBefore = 10f };
+                table.SetWidths(new float[] { 1f, 3f });
+                foreach (var column in row)
+                    AddInfoRow(table, column.Key, column.Value?.ToString() ?? "", fontNormal);
+                document.Add(table);
+            }
+            if (withQr)
+                document.Add(CreateQrCode(json, writer));
+
+            document.Close();
+            ms.Position = 0;
+            return Task.FromResult(ms);
         }
     }
 }

@@ -88,7 +88,7 @@ public partial class EklaimService : IEklaimService
     }
 
 
-    public async Task<object> GetDoctorByDoctorId(string dokterId)
+    public async Task<dynamic> GetDoctorByDoctorId(string dokterId)
     {
         string sql = @"
         SELECT * from Doctor where DoctorID = @dokterId";
@@ -172,10 +172,9 @@ public partial class EklaimService : IEklaimService
 
     private async Task<IEnumerable<dynamic>> GetTransactionHeader(string caseId)
     {
-        // A null ReffNo fails the first test and, compared with <>, the second too, so this keeps
-        // only rows with a non-null ReffNo, including empty ones.
+        // Keeps only rows with a ReffNo that is neither null nor empty.
         string sql = @"
-            select * from TransactionHeader th WHERE [Case ID] = @caseId and (ReffNo is not null or ReffNo <> '')
+            select * from TransactionHeader th WHERE [Case ID] = @caseId and (ReffNo is not null and ReffNo <> '')
         ";
 
         var result = (await connection.QueryAsync<dynamic>(sql, new { caseId = caseId })).ToList();
@@ -663,9 +662,11 @@ public partial class EklaimService : IEklaimService
 
                     foreach (var item in billingDetail)
                     {
+                        // VBilling names the column [No Urut], so it is read by that name.
+                        string NoUrut = ((IDictionary<string, object>)item)["No Urut"]?.ToString();
                         // Asumsikan item saat ini dari `foreach`
-                        bool isRawatInap = item.NoUrut == "2";
-                        bool isRawatJalan = item.NoUrut == "1";
+                        bool isRawatInap = NoUrut == "2";
+                        bool isRawatJalan = NoUrut == "1";
 
                         // Ruang must be non-null here; Contains is called on it for every billing
                         // row.
@@ -673,10 +674,10 @@ public partial class EklaimService : IEklaimService
                             item.Ruang.Contains("IGD")
                             || item.Ruang.Contains("ICU")
                             || item.Ruang.Contains("ICCU")
-                            || item.NoUrut == "4";
+                            || NoUrut == "4";
                         bool isPayment =
                             item.Ruang.Contains("Payment", StringComparison.OrdinalIgnoreCase)
-                            || item.NoUrut == "6B";
+                            || NoUrut == "6B";
 
                         // Selalu evaluasi section header pertama
                         if (isFirstInapRow && isRawatInap)
@@ -698,9 +699,9 @@ public partial class EklaimService : IEklaimService
                             isFirstRawJalanRow = false;
                         }
                         else if (
-                            item.NoUrut == "3A"
-                            || item.NoUrut == "3B"
-                            || item.NoUrut == "3C"
+                            NoUrut == "3A"
+                            || NoUrut == "3B"
+                            || NoUrut == "3C"
                         )
                         {
                             AddBillingSectionHeader(billingTable, item.Ruang, normalFont);

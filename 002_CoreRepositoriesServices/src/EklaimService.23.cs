@@ -7,13 +7,11 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json.Linq;
 using CoreRepositories.Interfacases;
-using CoreRepositories.ModelNonMappings;
 using NewtonsoftConvert = Newtonsoft.Json.JsonConvert;
 using SystemConvert = System.Convert;
 using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using Color = iTextSharp.text.BaseColor;
-using iTextSharp.xmp;
 using Microsoft.AspNetCore.Http;
 using System.IO.Compression;
 using Hangfire.Server;
@@ -52,7 +50,7 @@ public partial class EklaimService : IEklaimService
                 return false;
 
             // ✅ 2. Update status coding
-            await UpdateClaim("FINAL", caseId);
+            await SaveClaimStatus(caseId, "FINAL");
 
             // ✅ 3. Ambil tarif BPJS
             var bpjsCharges = await GetBpjsChargeByCaseIdAsync(caseId);
@@ -77,5 +75,31 @@ public partial class EklaimService : IEklaimService
             logger.LogError(ex, "Error Send Final data " + caseId);
             return false;
         }
+    }
+
+    /// <summary>The case's BpjsCharge row, or null when it has none.</summary>
+    private async Task<dynamic> GetBpjsChargeByCaseIdAsync(string caseId)
+    {
+        var sql = "SELECT * FROM BpjsCharge WHERE [Case ID] = @caseId";
+        return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+    }
+
+    /// <summary>The grouping stored for the case in ResumeINACBG: codeCbg, descCbg and tarifCbg.</summary>
+    private async Task<dynamic> SelectHasilGrouperAsync(string caseId)
+    {
+        var sql = "SELECT CodeCbg AS codeCbg, DescCbg AS descCbg, TarifCbg AS tarifCbg FROM ResumeINACBG WHERE [Case ID] = @caseId";
+        return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+    }
+
+    private async Task<int> UpdateBiayaInaAsync(string caseId, decimal? biayaIna)
+    {
+        var sql = "UPDATE BpjsCharge SET BiayaIna = @biayaIna WHERE [Case ID] = @caseId";
+        return await connection.ExecuteAsync(sql, new { caseId, biayaIna });
+    }
+
+    private async Task<int> InsertBpjsChargeAsync(string caseId, decimal? biayaIna)
+    {
+        var sql = "INSERT INTO BpjsCharge ([Case ID], BiayaIna) VALUES (@caseId, @biayaIna)";
+        return await connection.ExecuteAsync(sql, new { caseId, biayaIna });
     }
 }

@@ -13,6 +13,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;
+using CoreEntities.Model;
+using CoreEntities.Tool;
+using System.Linq;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace CoreRepositories.Services
 {
@@ -26,11 +32,13 @@ namespace CoreRepositories.Services
         private readonly IConfiguration _configuration;
         private readonly HttpClient httpClient;
         private readonly IBackgroundJobClient backgroundJobClient;
+        private readonly EclaimConfig _eclaimConfig;
+        private readonly IDbConnection dapperRead;
 
         public EklaimService(ILogger<EklaimService> logger, DBTaltenexContext dbTaltenexContext,
             IOptions<EklaimSetting> eklaimSetting, IOptions<ProjectSettings> projectSetting,
             IWebHostEnvironment env, IConfiguration configuration, HttpClient httpClient,
-            IBackgroundJobClient backgroundJobClient)
+            IBackgroundJobClient backgroundJobClient, IOptions<EclaimConfig> eclaimConfig)
         {
             this.logger = logger;
             connection = dbTaltenexContext.CreateConnection();
@@ -40,6 +48,8 @@ namespace CoreRepositories.Services
             _configuration = configuration;
             this.httpClient = httpClient;
             this.backgroundJobClient = backgroundJobClient;
+            _eclaimConfig = eclaimConfig.Value;
+            dapperRead = dbTaltenexContext.CreateConnection();
         }
 
         /// <summary>
@@ -190,6 +200,95 @@ namespace CoreRepositories.Services
                 logger.LogError(Error, "[Eklaim.SaveIdrg] Error " + Error.Message);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Sends one request to the E-Klaim web service: the JSON is encrypted with KeyEklaim and
+        /// posted to BaseUrlEklaim; the encrypted block of the answer, between its
+        /// "----BEGIN ENCRYPTED DATA----" and "----END ENCRYPTED DATA----" lines, is decrypted and
+        /// parsed, so callers read metadata.code and response_inacbg.
+        /// </summary>
+        private async Task<dynamic> InacbgRequest(JObject request)
+        {
+            var key = eklaimSetting.Value.KeyEklaim;
+            var payload = Helper.Encrypt(request.ToString(Formatting.None), key);
+            var response = await httpClient.PostAsync(eklaimSetting.Value.BaseUrlEklaim, new StringContent(payload));
+            var body = await response.Content.ReadAsStringAsync();
+            var block = string.Concat(body.Split('\n').Select(l => l.Trim()).Where(l => !l.StartsWith("----")));
+            return JObject.Parse(Helper.Decrypt(block, key));
+        }
+
+        /// <summary>
+        /// Stores a grouping result against the case: the CBG code, description and tariff, the
+        /// total tariff, and the diagnosis and procedure strings it was grouped with.
+        /// </summary>
+        private async Task<bool> UpdateBpjsChargeAsync(string caseId, string codeCbg, string descCbg, decimal tarifCbg, decimal totalTarif, string diagnosa, string prosedur)
+        {
+            var sql = @"
+                UPDATE ResumeINACBG SET
+                    CodeCbg = @codeCbg, DescCbg = @descCbg, TarifCbg = @tarifCbg, TotalTarif = @totalTarif,
+                    ICDCode1 = @diagnosa, CodeProcedure = @prosedur
+                WHERE [Case ID] = @caseId";
+            var excute = await connection.ExecuteAsync(sql, new { caseId, codeCbg, descCbg, tarifCbg, totalTarif, diagnosa, prosedur });
+            return excute > 0;
+        }
+
+        /// <summary>
+        /// One visit with its patient and doctor, under the names the reports read. Null when the
+        /// case does not exist.
+        /// </summary>
+        private async Task<dynamic> GetCaseId(string caseId)
+        {
+            var sql = @"
+                SELECT c.[Case ID] AS caseId, c.PatientCode, c.Description, c.NoSep AS noSep,
+                    c.IntakeDate AS intakeDate, c.IntakeTime AS intakeTime,
+                    c.ClosedDate AS closedDate, c.ClosedTime AS closedTime,
+                    ISNULL(c.Category, '') AS category, c.IcdCode AS diagnosa, c.PlanNo,
+                    ISNULL(p.Sex, '') AS jk, ISNULL(CONVERT(varchar(10), p.Dob, 103), '') AS tgl,
+                    ISNULL(CAST(DATEDIFF(DAY, p.Dob, c.IntakeDate) / 365.25 AS int), 0) AS UMUR,
+                    ISNULL(p.HomeAddress1, '') AS alamat, ISNULL(p.CellPhone, '') AS noTelp,
+                    p.EmployeeId AS EmployeeID, d.FirstName AS NameDoctor
+                FROM Cases c
+                LEFT JOIN Patient p ON p.PatientCode = c.PatientCode
+                LEFT JOIN Doctor d ON d.DoctorID = c.DoctorID
+                WHERE c.[Case ID] = @caseId";
+            return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+        }
+
+        /// <summary>The SEP of a claim number from BPJS VClaim; null when VClaim reports no success.</summary>
+        private Task<dynamic> GetSepBpjs(string noSep) => VclaimGetAsync($"SEP/{noSep}");
+
+        /// <summary>The participant of a card number, as of today, from BPJS VClaim; null when VClaim reports no success.</summary>
+        private Task<dynamic> GetPesertaBpjs(string noKartu) => VclaimGetAsync($"Peserta/nokartu/{noKartu}/tglSEP/{DateTime.Now:yyyy-MM-dd}");
+
+        /// <summary>
+        /// GET on BaseUrlVclaim signed with the BpjsId consumer id, secret and user key. The
+        /// answer's response is decrypted with consumer id + secret + timestamp and handed back
+        /// as response.list, beside the answer's metaData.
+        /// </summary>
+        private async Task<dynamic> VclaimGetAsync(string path)
+        {
+            var bpjs = await connection.QueryFirstOrDefaultAsync<BpjsId>("SELECT TOP 1 ConsId, ConsSecret, UkVclaim FROM BpjsId");
+            var timestamp = DateTimeOffset.UtcNow.ToUnixTimeSeconds().ToString();
+            using var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(bpjs.ConsSecret));
+            var signature = Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes($"{bpjs.ConsId}&{timestamp}")));
+
+            using var request = new HttpRequestMessage(HttpMethod.Get, $"{eklaimSetting.Value.BaseUrlVclaim.TrimEnd('/')}/{path}");
+            request.Headers.Add("X-cons-id", bpjs.ConsId);
+            request.Headers.Add("X-timestamp", timestamp);
+            request.Headers.Add("X-signature", signature);
+            request.Headers.Add("user_key", bpjs.UkVclaim);
+            var response = await httpClient.SendAsync(request);
+            var body = JObject.Parse(await response.Content.ReadAsStringAsync());
+            if (body["metaData"]?["code"]?.ToString() != "200")
+                return null;
+
+            var list = Helper.LzStringDecrypt(bpjs.ConsId + bpjs.ConsSecret + timestamp, body["response"].ToString());
+            return new JObject
+            {
+                ["metaData"] = body["metaData"],
+                ["response"] = new JObject { ["list"] = JToken.Parse(list) }
+            };
         }
     }
 }

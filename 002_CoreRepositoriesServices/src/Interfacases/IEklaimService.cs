@@ -2,4 +2,20 @@ namespace CoreRepositories.Interfacases;
 
 public interface IEklaimService
 {
+    Task<bool> Grouping1(string noSep, string noKunjungan, string diagnosa, string prosedur);
+    Task<bool> SaveClaimNumber(string caseId, string claimNumber);
+    Task<bool> SaveClaimStatus(string caseId, string status);
+    Task<bool> SaveIdrg(string Diagnosa, string Procedure, string status, string caseId, bool isUpdateStatusInacbg = false);
+    Task<object> GetErmPemeriksaan(string caseId);
+    Task<object> GetErmAnamnesis(string caseId);
+    Task<object> GetUnitlab(string noLab);
+    Task<object> GetTtdDokterRawatInap(string dokterId);
+    Task<object> GetTtdDokter(string dokterId);
+    Task<dynamic> GetDoctorByDoctorId(string dokterId);
+    Task<object> GetDoctorByName(string name);
+    Task<dynamic> GetPaymentOkAsync(string caseId, bool sum = false);
+    Task<MemoryStream> GenerateKunjunganReport(string patientCode, string caseId = "");
+    Task<string> RequestTtd(List<byte[]> dokumenList, string signerArray, string caseId, string description, string filename);
+    Task<bool> SendSign(string caseId, string noSep, List<Dictionary<string, string>> listSignerDigital, List<(MemoryStream, string)> formListSignDigital);
+    Task<(MemoryStream Stream, string fileName, string caseId, string json, string claimId)> GenerateClaimDocumentAsync(string caseId, string transactionIdParam, string sign);
 }

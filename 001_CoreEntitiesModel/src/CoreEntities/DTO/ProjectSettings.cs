@@ -147,3 +147,16 @@ public class TwilioSetting
     public string AuthToken { get; set; }
     public string PhoneNumber { get; set; }
 }
+
+/// <summary>
+/// Keys of the insurer e-claim document: SALT, VECTOR and SECRET_KEY derive the AES key and IV
+/// of the document metadata; PAYER_ID and KEY go into the document as given.
+/// </summary>
+public class EclaimConfig
+{
+    public string SALT { get; set; }
+    public string SECRET_KEY { get; set; }
+    public string VECTOR { get; set; }
+    public string PAYER_ID { get; set; }
+    public string KEY { get; set; }
+}
