@@ -663,10 +663,10 @@ public partial class EklaimService : IEklaimService
                     foreach (var item in billingDetail)
                     {
                         // VBilling names the column [No Urut], so it is read by that name.
-                        string NoUrut = ((IDictionary<string, object>)item)["No Urut"]?.ToString();
+                        string noUrut = ((IDictionary<string, object>)item)["No Urut"]?.ToString();
                         // Asumsikan item saat ini dari `foreach`
-                        bool isRawatInap = NoUrut == "2";
-                        bool isRawatJalan = NoUrut == "1";
+                        bool isRawatInap = noUrut == "2";
+                        bool isRawatJalan = noUrut == "1";
 
                         // Ruang must be non-null here; Contains is called on it for every billing
                         // row.
@@ -674,10 +674,10 @@ public partial class EklaimService : IEklaimService
                             item.Ruang.Contains("IGD")
                             || item.Ruang.Contains("ICU")
                             || item.Ruang.Contains("ICCU")
-                            || NoUrut == "4";
+                            || noUrut == "4";
                         bool isPayment =
                             item.Ruang.Contains("Payment", StringComparison.OrdinalIgnoreCase)
-                            || NoUrut == "6B";
+                            || noUrut == "6B";
 
                         // Selalu evaluasi section header pertama
                         if (isFirstInapRow && isRawatInap)
@@ -699,9 +699,9 @@ public partial class EklaimService : IEklaimService
                             isFirstRawJalanRow = false;
                         }
                         else if (
-                            NoUrut == "3A"
-                            || NoUrut == "3B"
-                            || NoUrut == "3C"
+                            noUrut == "3A"
+                            || noUrut == "3B"
+                            || noUrut == "3C"
                         )
                         {
                             AddBillingSectionHeader(billingTable, item.Ruang, normalFont);
