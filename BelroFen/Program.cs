@@ -24,6 +24,7 @@ builder.Services.Configure<EklaimSetting>(configuration.GetSection(nameof(Eklaim
 builder.Services.Configure<PiwapiSetting>(configuration.GetSection(nameof(PiwapiSetting)));
 builder.Services.Configure<SatuSehatSettingUISettings>(configuration.GetSection(nameof(SatuSehatSettingUISettings)));
 builder.Services.Configure<TwilioSetting>(configuration.GetSection(nameof(TwilioSetting)));
+builder.Services.Configure<EclaimConfig>(configuration.GetSection(nameof(EclaimConfig)));
 
 builder.Services.AddControllersWithViews();
 
@@ -40,6 +41,7 @@ builder.Services.AddScoped<ICoreService, CoreService>();
 builder.Services.AddHttpClient<ICurlService, CurlService>();
 builder.Services.AddHttpClient<ISatuSehatResourcesService, SatuSehatResourcesService>();
 builder.Services.AddScoped<ISatuSehatService, SatuSehatService>();
+builder.Services.AddHttpClient<IEklaimService, EklaimService>();
 
 var app = builder.Build();
 
