@@ -35,6 +35,20 @@ builder.Services.AddDbContext<BelroFenContext>(options =>
     options.UseSqlServer(configuration.GetConnectionString("TaltenexDatabase")));
 
 builder.Services.AddHttpClient<IEmailService, EmailService>();
+builder.Services.AddDbContext<CoreEntities.Entities.Medsos.MedsosContext>(options =>
+    options.UseSqlServer(configuration.GetConnectionString("MedsosDatabase")));
+builder.Services.AddScoped<LogsMedsosEkalimManager>();
+builder.Services.AddScoped<CaseManager>();
+builder.Services.AddScoped<LiaisonPhoneManager>();
+builder.Services.AddScoped<EklaimConfigHelper>();
+builder.Services.AddHttpClient<PostMessageService>();
+builder.Services.AddScoped<EklaimCaseDataManager>();
+builder.Services.AddScoped<IdentityClient>();
+builder.Services.AddScoped<ECloudHospitalTamsClauseManager>();
+builder.Services.AddScoped<CoreEntities.External.Unity>();
+builder.Services.AddScoped<CoreRepositories.QueueBuilder.Log>();
+builder.Services.AddScoped<PdfGenerator>();
+builder.Services.AddHttpClient<IEklaimService, EklaimService>();
 
 var app = builder.Build();
 

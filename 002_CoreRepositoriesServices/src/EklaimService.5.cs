@@ -19,12 +19,6 @@ using iTextSharp.text.html.simpleparser;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using static CoreEntities.Tool.Helper;
-using iTextSharp.tool.xml.html;
-using iTextSharp.tool.xml;
-using iTextSharp.tool.xml.parser;
-using iTextSharp.tool.xml.pipeline.end;
-using iTextSharp.tool.xml.pipeline.html;
-using iTextSharp.tool.xml.pipeline.css;
 using iTextSharp.text.pdf.parser;
 using IResult = CoreEntities.Entities.Medsos.IResult;
 using static System.Net.Mime.MediaTypeNames;
@@ -32,16 +26,14 @@ using System.Net.Http;
 using System.Net.Http.Json;
 using System.Security.Cryptography.X509Certificates;
 using CoreEntities.Entities.Eklaim;
-using Resume = CoreEntities.Entities.Eklaim.Resume;
 using Microsoft.VisualBasic;
-using OfficeOpenXml.ExternalReferences;
 using System.Xml.Linq;
-using Syncfusion.Presentation;
 using Microsoft.Extensions.Logging;
 using Microsoft.VisualBasic.FileIO;
 using System.Data.SqlClient;
 using Microsoft.Extensions.Http;
 using Microsoft.EntityFrameworkCore;
+using Extensions = CoreEntities.Enum.Extensions;
 
 
 
@@ -153,7 +145,7 @@ namespace CoreRepositories.Services
             ChildresgetCaseId response = JsonConvert.DeserializeObject<ChildresgetCaseId>(Logs.Response);
             
             var detailIn = (response.response as JObject)[lgV.messages.accident.detail.GetType().Name.ToSnackCase()];
-            JObject dtl = new JObject(detailIn);
+            JObject dtl = (JObject)detailIn;
             // A missing liaison_officer key falls back to the JSON text "[]", which is then
             // deserialized as a Liaison; liaison may end up null, and the null-conditional id
             // covers that.
@@ -308,7 +300,7 @@ namespace CoreRepositories.Services
             // The JSON property name is the snake_case form of the runtime type name of the
             // accident detail object, so renaming that type changes which key is read.
             var detailIn = (response.response as JObject)[lgV.messages.accident.detail.GetType().Name.ToSnackCase()];
-            JObject dtl = new JObject(detailIn);
+            JObject dtl = (JObject)detailIn;
             var liaison = JsonConvert.DeserializeObject<Liaison>(dtl.ContainsKey("liaison_officer") ? dtl["liaison_officer"].ToString() : "[]");
             var lgp = await lgpm.GetByLglId(liaison?.id);
 
