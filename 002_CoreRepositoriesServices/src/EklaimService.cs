@@ -1,5 +1,7 @@
 using CoreEntities.DBContext;
 using CoreEntities.DTO;
+using CoreEntities.External;
+using CoreRepositories.QueueBuilder;
 using CoreRepositories.Interfacases;
 using Dapper;
 using Hangfire;
@@ -34,11 +36,27 @@ namespace CoreRepositories.Services
         private readonly IBackgroundJobClient backgroundJobClient;
         private readonly EclaimConfig _eclaimConfig;
         private readonly IDbConnection dapperRead;
+        private readonly LogsMedsosEkalimManager lglm;
+        private readonly CaseManager cm;
+        private readonly LiaisonPhoneManager lgpm;
+        private readonly EklaimConfigHelper ech;
+        private readonly PostMessageService pms;
+        private readonly EklaimCaseDataManager eclm;
+        private readonly IdentityClient idc;
+        private readonly ECloudHospitalTamsClauseManager ectclm;
+        private readonly string applicationUrl;
+        private readonly string ec2Domain;
+        private readonly Unity Unity;
+        private readonly Log Log;
+        private readonly PdfGenerator pdfGenerator;
 
         public EklaimService(ILogger<EklaimService> logger, DBTaltenexContext dbTaltenexContext,
             IOptions<EklaimSetting> eklaimSetting, IOptions<ProjectSettings> projectSetting,
             IWebHostEnvironment env, IConfiguration configuration, HttpClient httpClient,
-            IBackgroundJobClient backgroundJobClient, IOptions<EclaimConfig> eclaimConfig)
+            IBackgroundJobClient backgroundJobClient, IOptions<EclaimConfig> eclaimConfig,
+            LogsMedsosEkalimManager lglm, CaseManager cm, LiaisonPhoneManager lgpm, EklaimConfigHelper ech,
+            PostMessageService pms, EklaimCaseDataManager eclm, IdentityClient idc,
+            ECloudHospitalTamsClauseManager ectclm, Unity unity, Log log, PdfGenerator pdfGenerator)
         {
             this.logger = logger;
             connection = dbTaltenexContext.CreateConnection();
@@ -50,6 +68,19 @@ namespace CoreRepositories.Services
             this.backgroundJobClient = backgroundJobClient;
             _eclaimConfig = eclaimConfig.Value;
             dapperRead = dbTaltenexContext.CreateConnection();
+            this.lglm = lglm;
+            this.cm = cm;
+            this.lgpm = lgpm;
+            this.ech = ech;
+            this.pms = pms;
+            this.eclm = eclm;
+            this.idc = idc;
+            this.ectclm = ectclm;
+            applicationUrl = configuration["ApplicationUrl"];
+            ec2Domain = configuration["Ec2Domain"];
+            Unity = unity;
+            Log = log;
+            this.pdfGenerator = pdfGenerator;
         }
 
         /// <summary>

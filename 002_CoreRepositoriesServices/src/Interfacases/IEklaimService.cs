@@ -18,4 +18,8 @@ public interface IEklaimService
     Task<string> RequestTtd(List<byte[]> dokumenList, string signerArray, string caseId, string description, string filename);
     Task<bool> SendSign(string caseId, string noSep, List<Dictionary<string, string>> listSignerDigital, List<(MemoryStream, string)> formListSignDigital);
     Task<(MemoryStream Stream, string fileName, string caseId, string json, string claimId)> GenerateClaimDocumentAsync(string caseId, string transactionIdParam, string sign);
+    Task<(MemoryStream Stream, string Url, string FileName, string Base64, string kategori)> GenerateResumeJalanorInapPdfV1(string caseId, string sign, string kategori = "", bool isUseSign = true);
+    Task<(MemoryStream Stream, string Url, string FileName, string Base64, string kategori)> GenerateResumeJalanorInapPdfV2(string caseId, string sign, string kategori = "", bool isUseSign = true);
+    Task<(MemoryStream, string, string, string, string)> GenerateSpriPdf(string caseId, string sign);
+    Task<(MemoryStream, string, string, string, string)> GenerateOperasiPdf(string caseId, string sign);
 }
