@@ -1,5 +1,3 @@
-using CoreEntities.Eklaim;
-using CoreEntities.EklaimResponse;
 using CoreRepositories.Interfacases;
 using Dapper;
 using Hangfire;
@@ -48,15 +46,16 @@ namespace CoreRepositories.Services
                 }
                 
                 var transactionHeaderList = transactionHeader.ToList();
-                // A null or empty noLab prints every entry of the case.
+                // A null or empty noLab prints every entry of the case. Otherwise only the entry
+                // whose ReffNo equals noLab is kept, ReffNo being the lab number GetUnitlab reads.
                 if (!string.IsNullOrEmpty(noLab))
                 {
-                    transactionHeaderList = transactionHeaderList.Where(x => x.NoLab == noLab).ToList();
+                    transactionHeaderList = transactionHeaderList.Where(x => x.ReffNo == noLab).ToList();
                 }
 
                 // The doctor comes from settings, not from each entry, so every page shows the
                 // same doctor, signature and QR text.
-                var dokter = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterAnatomi ?? "");
+                dynamic dokter = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterAnatomi ?? "");
                 // Three-line QR text. A null doctor name or SIP becomes an empty string in
                 // string.Format.
                 string qrValue = string.Format(
@@ -68,7 +67,7 @@ namespace CoreRepositories.Services
 
                 foreach (var trf in transactionHeaderList)
                 {
-                    var jsonStr = await GetUnitlab(trf.ReffNo?.ToString());
+                    dynamic jsonStr = await GetUnitlab(trf.ReffNo?.ToString());
                     // An entry without unit-lab data is logged and left out of the report instead
                     // of failing the whole document.
                     if (jsonStr == null)

@@ -1,6 +1,5 @@
-using CoreEntities.ApiSoapEklaim;
-using CoreEntities.Eklaim;
 using CoreRepositories.Interfacases;
+using Dapper;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Microsoft.Extensions.Logging;
@@ -164,9 +163,10 @@ namespace CoreRepositories.Services
 
                     doc.Add(new iTextSharp.text.Paragraph(" "));
                     // The null-conditional calls pass null, not the text "null", when a field is
-                    // absent.
+                    // absent. The doctor cells print the doctor columns (dokter, dokter_konsul);
+                    // the consult notes appear in the checklist below.
                     AddDoubleCell("Unit Asal", item.ruang_asal?.ToString(), "Unit Tujuan", item.tujuan?.ToString(), ref fontNormal, ref topTable);
-                    AddDoubleCell("Dokter yang merawat", item.ket_konsul_dpjp?.ToString(), "Dokter Konsulan", item.ket_konsulan_dokter?.ToString(), ref fontNormal, ref topTable);
+                    AddDoubleCell("Dokter yang merawat", item.dokter?.ToString(), "Dokter Konsulan", item.dokter_konsul?.ToString(), ref fontNormal, ref topTable);
                     // String interpolation prints null as empty text. If both date and time are
                     // missing, this shows " / ".
                     AddDoubleCell("Diagnosa", item.diagnosa1?.ToString(), "Tanggal / Jam", $"{item.tanggal_pindah?.ToString()} / {item.jam_pindah?.ToString()}", ref fontNormal, ref topTable);
@@ -314,6 +314,36 @@ namespace CoreRepositories.Services
             cell.SetLeading(12f, 0.0f);
             cell.VerticalAlignment = PdfPCell.ALIGN_MIDDLE;
             return cell;
+        }
+
+        private async Task<IEnumerable<dynamic>> GetFormulirTransfer(string caseId)
+        {
+            string sql = "SELECT * FROM erm_form_transfer_pasien WHERE caseid = @caseId ORDER BY id_transfer";
+
+            return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
+        }
+
+        /// <summary>
+        /// Adds one borderless label, ":" and value row to a three-column table.
+        /// </summary>
+        private static void AddPatientDataCell(string label, string value, ref Font font, ref PdfPTable table)
+        {
+            table.AddCell(new PdfPCell(new Phrase(label, font)) { Border = PdfPCell.NO_BORDER });
+            table.AddCell(new PdfPCell(new Phrase(":", font)) { Border = PdfPCell.NO_BORDER });
+            table.AddCell(new PdfPCell(new Phrase(value, font)) { Border = PdfPCell.NO_BORDER });
+        }
+
+        /// <summary>
+        /// Adds two borderless label / ": value" pairs to a five-column table, with an empty
+        /// spacer cell between them.
+        /// </summary>
+        private static void AddDoubleCell(string label1, string value1, string label2, string value2, ref Font font, ref PdfPTable table)
+        {
+            table.AddCell(new PdfPCell(new Phrase(label1, font)) { Border = PdfPCell.NO_BORDER });
+            table.AddCell(new PdfPCell(new Phrase(": " + value1, font)) { Border = PdfPCell.NO_BORDER });
+            table.AddCell(new PdfPCell(new Phrase("", font)) { Border = PdfPCell.NO_BORDER });
+            table.AddCell(new PdfPCell(new Phrase(label2, font)) { Border = PdfPCell.NO_BORDER });
+            table.AddCell(new PdfPCell(new Phrase(": " + value2, font)) { Border = PdfPCell.NO_BORDER });
         }
     }
 }

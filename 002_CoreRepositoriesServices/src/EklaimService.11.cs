@@ -1,5 +1,6 @@
 using CoreEntities.DTO;
 using CoreRepositories.Interfacases;
+using Dapper;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Microsoft.Extensions.Logging;
@@ -156,21 +157,21 @@ namespace CoreRepositories.Services
                 tableHistory.SetWidths(new float[] { .5f, 3f, 3f, 2f });
 
 
-                tableHistory.AddCell(ContentPatient("NO.", fontBold, Element.ALIGN_CENTER));
-                tableHistory.AddCell(ContentPatient("RUANG ASAL", fontBold, Element.ALIGN_CENTER));
-                tableHistory.AddCell(ContentPatient("RUANG TUJUAN", fontBold, Element.ALIGN_CENTER));
-                tableHistory.AddCell(ContentPatient("TANGGAL PINDAH", fontBold, Element.ALIGN_CENTER));
+                tableHistory.AddCell(AddCell("NO.", fontBold, Element.ALIGN_CENTER));
+                tableHistory.AddCell(AddCell("RUANG ASAL", fontBold, Element.ALIGN_CENTER));
+                tableHistory.AddCell(AddCell("RUANG TUJUAN", fontBold, Element.ALIGN_CENTER));
+                tableHistory.AddCell(AddCell("TANGGAL PINDAH", fontBold, Element.ALIGN_CENTER));
 
                 var no = 1;
                 foreach (var item in transfer)
                 {
                     // The row number counts from 1 in enumeration order. The rows are printed in
                     // the order the query returns them, with no sorting here.
-                    tableHistory.AddCell(ContentPatient(no.ToString(), c.fontNormal, Element.ALIGN_CENTER));
-                    tableHistory.AddCell(ContentPatient(item.ruang_asal, c.fontNormal, Element.ALIGN_CENTER));
-                    tableHistory.AddCell(ContentPatient(item.tujuan, c.fontNormal, Element.ALIGN_CENTER));
+                    tableHistory.AddCell(AddCell(no.ToString(), c.fontNormal, Element.ALIGN_CENTER));
+                    tableHistory.AddCell(AddCell(item.ruang_asal, c.fontNormal, Element.ALIGN_CENTER));
+                    tableHistory.AddCell(AddCell(item.tujuan, c.fontNormal, Element.ALIGN_CENTER));
                     // Date and time are joined as they come from the query, with no reformatting.
-                    tableHistory.AddCell(ContentPatient(item.tanggal_pindah + " " + item.jam_pindah, c.fontNormal, Element.ALIGN_CENTER));
+                    tableHistory.AddCell(AddCell(item.tanggal_pindah + " " + item.jam_pindah, c.fontNormal, Element.ALIGN_CENTER));
                     no++;
                 }
 
@@ -188,5 +189,30 @@ namespace CoreRepositories.Services
             }
         }
 
+        private async Task<IEnumerable<dynamic>> GetRiwayatTrfPasien(string caseId)
+        {
+            string sql = @"
+                SELECT ruang_asal, tujuan, tanggal_pindah, jam_pindah
+                FROM erm_form_transfer_pasien
+                WHERE caseid = @caseId
+                ORDER BY id_transfer";
+
+            return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
+        }
+
+        private static void AddRow(string label, string value, ref cm c)
+        {
+            AddPatientDataCell(label, value, ref c.fontNormal, ref c.patientTable);
+        }
+
+        /// <summary>
+        /// The font and tables the transfer history builds its patient block with.
+        /// </summary>
+        private class cm
+        {
+            public Font fontNormal;
+            public PdfPTable patientTable;
+            public PdfPTable topTable;
+        }
     }
 }

@@ -4,8 +4,6 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using System.Text.Json;
-using CoreEntities.Models.eklaim;
-using CoreEntities.eklaim;
 using CoreRepositories.Interfacases;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -210,6 +208,39 @@ namespace CoreRepositories.Services
                 logger.LogError(ex, $"Cetak Surat Keterangan {caseId}", ex.Message);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// The latest control letter under the case's SEP, read as the statement that the patient
+        /// cannot yet go back to the referring facility: its reason (Keterangan), follow-up plan
+        /// (Notes), visit date and signing doctor, with the therapy from the case's resume.
+        /// </summary>
+        private async Task<dynamic> GetSuratKeterangan(string caseId)
+        {
+            string sql = @"
+                SELECT TOP 1 cs.Diagnosa AS diagnosa, rs.Treatment AS terapi, cs.Keterangan AS alasan,
+                    cs.Notes AS rencanaTindakLanjut,
+                    CONVERT(varchar(10), cs.DateSchedule, 105) AS tanggalPenggunaan,
+                    CONVERT(varchar(10), cs.TglBuat, 105) AS tanggalTtd,
+                    d.DoctorID AS dokterId, d.FirstName AS dokter, d.NoSIP AS noSip
+                FROM ControlSchedule cs
+                INNER JOIN Cases c ON c.NoSep = cs.NoSep
+                LEFT JOIN Resume rs ON rs.[Case ID] = c.[Case ID]
+                LEFT JOIN Doctor d ON d.DoctorIDBpjs = cs.DoctorId
+                WHERE c.[Case ID] = @caseId
+                ORDER BY cs.Id DESC";
+
+            return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+        }
+
+        private static PdfPCell CreateLabelCell(string label)
+        {
+            return new PdfPCell(new Phrase(label, FontFactory.GetFont("Helvetica", 11))) { Border = Rectangle.NO_BORDER };
+        }
+
+        private static PdfPCell CreateValueCell(string value)
+        {
+            return new PdfPCell(new Phrase(": " + value, FontFactory.GetFont("Helvetica", 11))) { Border = Rectangle.NO_BORDER };
         }
     }
 }

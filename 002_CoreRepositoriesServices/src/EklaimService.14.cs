@@ -1,7 +1,4 @@
-using CoreEntities.Dto;
-using CoreEntities.Dto.E_Klaim;
 using CoreRepositories.Interfacases;
-using CoreRepositories.Uow;
 using Dapper;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Logging;
@@ -107,16 +104,16 @@ namespace CoreRepositories.Services
 
                         string closedDate = x.closedDate != null ? DateTime.Parse(x.closedDate.ToString()).ToString("dd-MM-yyyy") : "";
 
-                        AddTableRow(hKunjungan, "No RM/No Kunjungan", $"{x.PatientCode} / {x.caseId}", "Tgl Masuk", $"{DateTime.Parse(x.intakeDate.ToString()).ToString("dd-MM-yyyy")}", infoFont);
-                        AddTableRow(hKunjungan, "Nama Pasien", $"{x.Description}", "Tgl Keluar", $"{closedDate}", infoFont);
+                        AddInfoRow(hKunjungan, "No RM/No Kunjungan", $"{x.PatientCode} / {x.caseId}", "Tgl Masuk", $"{DateTime.Parse(x.intakeDate.ToString()).ToString("dd-MM-yyyy")}", infoFont);
+                        AddInfoRow(hKunjungan, "Nama Pasien", $"{x.Description}", "Tgl Keluar", $"{closedDate}", infoFont);
 
                         // Any code other than "L", including null, prints as female.
                         string jkKelamin = x.jk == "L" ? "Laki-laki" : "Perempuan";
 
                         string doctor = x.NameDoctor != null ? x.NameDoctor.ToString() : "";
 
-                        AddTableRow(hKunjungan, "Umur/J.Kelamin", $"{x.UMUR.ToString()} th / {jkKelamin}", "Dokter", doctor ?? "", infoFont);
-                        AddTableRow(hKunjungan, "Tgl Lahir", $"{x.tgl}", "Alamat", $"{x.alamat}", infoFont);
+                        AddInfoRow(hKunjungan, "Umur/J.Kelamin", $"{x.UMUR.ToString()} th / {jkKelamin}", "Dokter", doctor ?? "", infoFont);
+                        AddInfoRow(hKunjungan, "Tgl Lahir", $"{x.tgl}", "Alamat", $"{x.alamat}", infoFont);
 
 
                         document.Add(hKunjungan);
@@ -162,6 +159,23 @@ namespace CoreRepositories.Services
             }
 
             return ms;
+        }
+
+        /// <summary>
+        /// The patient's visits, newest first, each with the BPJS label of its resume's discharge
+        /// reason.
+        /// </summary>
+        private async Task<IEnumerable<dynamic>> GetHistoryKunjungan(string patientCode)
+        {
+            string sql = @"
+                SELECT c.[Case ID] AS caseId, rn.ReasonBPJS
+                FROM Cases c
+                LEFT JOIN Resume rs ON rs.[Case ID] = c.[Case ID]
+                LEFT JOIN Reason rn ON rn.Reason = rs.Reason
+                WHERE c.PatientCode = @patientCode
+                ORDER BY c.IntakeDate DESC";
+
+            return (await connection.QueryAsync<dynamic>(sql, new { patientCode })).ToList();
         }
     }
 }

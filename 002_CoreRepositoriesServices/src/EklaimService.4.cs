@@ -1,7 +1,3 @@
-using BridgingEklaim.Entities;
-using CoreEntities.Common.DataManager;
-using CoreEntities.Entities.Base;
-using CoreEntities.Entities.Classes;
 using CoreRepositories.Interfacases;
 using Dapper;
 using iTextSharp.text;
@@ -251,5 +247,21 @@ namespace CoreRepositories.Services
             }
         }
 
+        /// <summary>
+        /// The latest control letter issued under the case's SEP, or null when there is none.
+        /// </summary>
+        private async Task<dynamic> GetSuratKontrol(string caseId)
+        {
+            string sql = @"
+                SELECT TOP 1 cs.NoSuratKontrol, cs.DoctorId AS DoctorID, cs.DoctorName, cs.PatientName,
+                    cs.NoKartu AS noKartu, cs.DateSchedule, cs.TimeSchedule, cs.KlinikName,
+                    cs.Diagnosa AS diagnosa, cs.TglBuat AS tglBuat
+                FROM ControlSchedule cs
+                INNER JOIN Cases c ON c.NoSep = cs.NoSep
+                WHERE c.[Case ID] = @caseId
+                ORDER BY cs.Id DESC";
+
+            return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+        }
     }
 }

@@ -1,8 +1,5 @@
-using CoreEntities.Helper;
 using CoreEntities.Tool;
-using CoreRepositories.ApiRequest;
 using CoreRepositories.Interfacases;
-using CoreRepositories.Model;
 using Dapper;
 using Hangfire;
 using iTextSharp.text;
@@ -156,6 +153,13 @@ namespace CoreRepositories.Services
                 logger.LogError(ex, "Cetak SEP Error " + caseId, ex.Message);
                 return null;
             }
+        }
+
+        private async Task<dynamic> GetJaminan(string caseId)
+        {
+            string sql = "SELECT TOP 1 * FROM VPasienJaminan WHERE [Case ID] = @caseId";
+
+            return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
         }
     }
 }

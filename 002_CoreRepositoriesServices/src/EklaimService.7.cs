@@ -1,12 +1,4 @@
-using CoreEntities.Common.Config;
-using CoreEntities.Common.DWH;
-using CoreEntities.Common.Eklaim;
-using CoreEntities.Common.Enums;
-using CoreRepositories.CoreEntitiesContext;
 using CoreRepositories.Interfacases;
-using CoreRepositories.Properties;
-using DWH_CORE.Entity.Temporary;
-using DWH_CORE.Entity.Where;
 using Hangfire;
 using Microsoft.Extensions.Options;
 using Microsoft.EntityFrameworkCore;
@@ -15,9 +7,7 @@ using System.Data.Common;
 using System.ComponentModel.DataAnnotations;
 using Dapper;
 using Microsoft.AspNetCore.Hosting;
-using StackExchange.Redis;
 using Microsoft.Extensions.Logging;
-using CoreEntities.VM.Common.DWH;
 using System.IO;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -178,6 +168,26 @@ namespace CoreRepositories.Services
             }
 
             return stream;
+        }
+
+        /// <summary>
+        /// The case's charge lines: activities of one transaction, date, procedure and doctor
+        /// are counted into Qty and summed into Charge, with the guarantor's CompanyName.
+        /// </summary>
+        private async Task<IEnumerable<dynamic>> GetTransactionDetail(string caseId)
+        {
+            string sql = @"
+                SELECT a.TransactionID, a.ActivityDate AS Transaction_Date, mp.Category, mp.Description,
+                    d.FirstName AS doctorname, COUNT(*) AS Qty, SUM(a.Charge) AS Charge, vj.CompanyName
+                FROM Activity a
+                LEFT JOIN MedicalProcedure mp ON mp.ProcedureCode = a.Activity
+                LEFT JOIN Doctor d ON d.DoctorID = a.DoctorID
+                LEFT JOIN VPasienJaminan vj ON vj.[Case ID] = a.[Case ID]
+                WHERE a.[Case ID] = @caseId
+                GROUP BY a.TransactionID, a.ActivityDate, mp.Category, mp.Description, d.FirstName, vj.CompanyName
+                ORDER BY a.ActivityDate, a.TransactionID";
+
+            return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
         }
     }
 }

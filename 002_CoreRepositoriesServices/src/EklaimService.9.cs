@@ -1,5 +1,6 @@
 using CoreEntities;
 using CoreRepositories.Interfacases;
+using Dapper;
 using System;
 using System.Threading.Tasks;
 using System.Net.Http;
@@ -239,6 +240,27 @@ namespace CoreRepositories.Services
             }
         }
 
+        /// <summary>
+        /// The triage item chosen on the case's latest undeleted ATS sheet, or null.
+        /// </summary>
+        private async Task<dynamic> GetTriase(string caseId)
+        {
+            string sql = @"
+                SELECT TOP 1 m.item_ats, m.kategori_ats, m.inisial, m.warna
+                FROM erm_hasil_ats_header h
+                INNER JOIN erm_hasil_ats ha ON ha.id_ats_header = h.id_ats_header
+                INNER JOIN erm_master_ats m ON m.id_ats = ha.id_ats
+                WHERE h.caseid = @caseId AND h.waktu_delete IS NULL
+                ORDER BY h.id_ats_header DESC";
+
+            return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+        }
+
+        private void AddPatientInfo(string label, string value, ref PdfPTable table)
+        {
+            iTextSharp.text.Font font = FontFactory.GetFont(FontFactory.HELVETICA, 9);
+            AddPatientDataCell(label, value, ref font, ref table);
+        }
     }
 
 
