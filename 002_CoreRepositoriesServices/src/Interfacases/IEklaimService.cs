@@ -22,4 +22,13 @@ public interface IEklaimService
     Task<(MemoryStream Stream, string Url, string FileName, string Base64, string kategori)> GenerateResumeJalanorInapPdfV2(string caseId, string sign, string kategori = "", bool isUseSign = true);
     Task<(MemoryStream, string, string, string, string)> GenerateSpriPdf(string caseId, string sign);
     Task<(MemoryStream, string, string, string, string)> GenerateOperasiPdf(string caseId, string sign);
+    Task<(MemoryStream, string, string, string, string)> PrintLaboratoryPDF(string caseId, string noLab, string sign);
+    Task<(MemoryStream, string, string, string, string)> GenerateSuratKontrolV2(string caseId, string sign);
+    Task<MemoryStream> GenerateSepPdf(string caseId, string sign);
+    Task<MemoryStream> GenerateStatementReport(string caseId, string sign, string transactionIdParam = "");
+    Task<MemoryStream> GenerateTriasePdf(string caseId, string sign);
+    Task<MemoryStream?> GenerateTransferPasien(string caseId, string sign);
+    Task<MemoryStream> GenerateRiwayatTransferPasien(string caseId, string sign);
+    Task<MemoryStream> GenerateSuratKeterangan(string caseId, string sign);
+    Task<MemoryStream> HistoriKunjunganReport(string patientCode, string caseId);
 }
