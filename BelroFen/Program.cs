@@ -35,6 +35,7 @@ builder.Services.AddDbContext<BelroFenContext>(options =>
     options.UseSqlServer(configuration.GetConnectionString("TaltenexDatabase")));
 
 builder.Services.AddHttpClient<IEmailService, EmailService>();
+builder.Services.AddHttpClient<IEklaimService, EklaimService>();
 
 var app = builder.Build();
 

@@ -1,7 +1,4 @@
-using CoreEntities.InsertModels.Eklaim;
-using CoreEntities.Models.Eklaim;
 using CoreRepositories.Interfacases;
-using HybridModel;
 using Microsoft.Extensions.Options;
 using System.IO;
 using System.Net.Http.Headers;
@@ -31,7 +28,7 @@ namespace CoreRepositories.Services
                 var document = new Document(PageSize.A4, 50, 50, 50, 50);
 
                 // PdfWriter instance with MemoryStream output
-                var doctor = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterLab);
+                dynamic doctor = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterLab);
                 // Built once for the whole report. It is used as the QR content and is also
                 // returned, so it carries the doctor's name and SIP.
                 string TTElectronic = $"{eklaimSetting.Value.QrValueDigitalSign}\n{doctor?.FirstName?.ToString()}\nNo. SIP : {doctor?.NoSIP?.ToString()}";
@@ -161,25 +158,27 @@ namespace CoreRepositories.Services
                     AddLabTableHeader(resultTable, "Nama Pemeriksaan", "Hasil", "Satuan", "Nilai Rujukan", "Metode", fontBold);
 
                     // GroupBy keeps the order in which each key first appears, so sections follow
-                    // the row order returned by the query.
+                    // the row order returned by the query. The section keys are the kelPemeriksaan
+                    // values themselves; each tariff key carries its section and tarifName, so a
+                    // tariff is listed under every section it appears in.
                     List<dynamic> pemeriksaanList = theLabHeader.GroupBy(x => x.kelPemeriksaan)
                                                              .Select(g => g.Key)
                                                              .ToList();
-                    var tarifName = theLabHeader.GroupBy(x => x.tarifName)
+                    var tarifName = theLabHeader.GroupBy(x => new { x.kelPemeriksaan, x.tarifName })
                                                              .Select(g => g.Key)
                                                              .ToList();
                     foreach (var pemeriksaan in pemeriksaanList)
                     {
                         /*Add per section | HIV 1 | HBs Ag Kualitatif */
-                        AddLabSectionHeader(resultTable, pemeriksaan.kelPemeriksaan, fontLabSection);
+                        AddLabSectionHeader(resultTable, pemeriksaan, fontLabSection);
 
                         #region "List Pemeriksaan"
-                        foreach (var trfName in tarifName.Where(x => x.kelPemeriksaan == pemeriksaan.kelPemeriksaan))
+                        foreach (var trfName in tarifName.Where(x => x.kelPemeriksaan == pemeriksaan))
                         {
                             /*Add Section pemeriksaan lab */
                             AddLabSectionHeader(resultTable, trfName.tarifName, fontBold);
 
-                            foreach (var item2 in theLabHeader.Where(x => (x.trfName == trfName.tarifName && x.kelPemeriksaan == pemeriksaan.kelPemeriksaan)))
+                            foreach (var item2 in theLabHeader.Where(x => (x.tarifName == trfName.tarifName && x.kelPemeriksaan == pemeriksaan)))
                             {
 
                                 // A row is dropped only when result, unit, reference value and

@@ -6,10 +6,9 @@ using iTextSharp.text.pdf;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
-using CoreEntities.Function.Eclaim;
-using CoreRepositories.Interfaces.Tools;
 using CoreEntities.Tool;
 using CoreRepositories.Interfacases;
+using Dapper;
 
 namespace CoreRepositories.Services;
 
@@ -143,7 +142,7 @@ public partial class EklaimService : IEklaimService
             };
             dataTable.SetWidths(new[] { 3f, 7f });
 
-            var resultAwait = await GetDoctorByDoctorId(lapOperasi?.dokterTtd?.ToString());
+            dynamic resultAwait = await GetDoctorByDoctorId(lapOperasi?.dokterTtd?.ToString());
 
             AddRow("Tanggal", lapOperasi.tanggal?.ToString());
             AddRow("Estimasi Operasi", lapOperasi?.estimasi?.ToString());
@@ -284,5 +283,30 @@ public partial class EklaimService : IEklaimService
             logger.LogError(ex, "Cetak Operasi Error " + caseId, ex.Message);
             return (null, null, null, null,null);
         }
+    }
+
+    /// <summary>
+    /// Reads the latest operation report of the case with the aliases the operation PDF reads.
+    /// Null when the case has none.
+    /// </summary>
+    private async Task<dynamic> GetOperasi(string caseId)
+    {
+        string sql = @"
+        SELECT TOP 1
+            lo.tanggal_operasi AS tanggalOperasi,
+            lo.tanggal,
+            lo.estimasi,
+            lo.diagnosa,
+            lo.tanggal_selesai AS tanggalSelesai,
+            lo.jenis_operasi AS jenisOperasi,
+            lo.team_pelaksana AS teamPelaksana,
+            lo.kesimpulan,
+            lo.dokter_ttd AS dokterTtd
+        FROM erm_laporan_operasi lo
+        INNER JOIN erm_header eh ON lo.id_erm = eh.id_header
+        WHERE eh.case_id = @caseId
+        ORDER BY lo.id DESC";
+
+        return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
     }
 }

@@ -1,4 +1,3 @@
-using CoreRepositories.DBContext;
 using System;
 using System.IO;
 using System.Linq;
@@ -8,12 +7,10 @@ using System.Threading.Tasks;
 using Dapper;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
-using CoreEntities.Web;
 using Microsoft.Data.SqlClient;
 using System.Collections.Generic;
 using CoreEntities.DTO;
 using Newtonsoft.Json;
-using CoreEntities.DTO.Eklaim;
 using CoreEntities;
 using CoreEntities.DTO.Sertisign;
 
@@ -110,17 +107,17 @@ namespace CoreRepositories.Services
                     // 19% and each value column about 28% of the table width.
                     patientInfoTable.SetWidths(new float[] { 2f, 0.3f, 3f, 2f, 0.3f, 3f });
 
-                    var doctor = await GetDoctorByDoctorId(getIdDr);
+                    dynamic doctor = await GetDoctorByDoctorId(getIdDr);
 
                     // Add rows to table
-                    AddTableRow(patientInfoTable, "No RM/No Rad", $"{res.PatientCode} / {res.RefNo}", "Tgl Registrasi", $"{DateTime.Parse(res.Transaction_Date.ToString()).ToString("dd-MM-yyyy")}", normalText);
-                    AddTableRow(patientInfoTable, "Nama Pasien", $"{res.FirstName}", "Tgl Hasil Selesai", $"{DateTime.Parse(res.Transaction_Date.ToString()).ToString("dd-MM-yyyy")}", normalText);
+                    AddInfoRow(patientInfoTable, "No RM/No Rad", $"{res.PatientCode} / {res.RefNo}", "Tgl Registrasi", $"{DateTime.Parse(res.Transaction_Date.ToString()).ToString("dd-MM-yyyy")}", normalText);
+                    AddInfoRow(patientInfoTable, "Nama Pasien", $"{res.FirstName}", "Tgl Hasil Selesai", $"{DateTime.Parse(res.Transaction_Date.ToString()).ToString("dd-MM-yyyy")}", normalText);
 
 
                     // Any value other than "L", including null, is shown as "Perempuan".
                     var gender = res.jk == "L" ? "Laki-laki" : "Perempuan";
-                    AddTableRow(patientInfoTable, "Umur/J.Kelamin", $"{res.UMUR} th / {gender}", "Dokter Reader", $"{doctor?.FirstName?.ToString()}", normalText);
-                    AddTableRow(patientInfoTable, "Tgl Lahir", $"{res.tgl}", "Alamat", $"{res.alamat}", normalText);
+                    AddInfoRow(patientInfoTable, "Umur/J.Kelamin", $"{res.UMUR} th / {gender}", "Dokter Reader", $"{doctor?.FirstName?.ToString()}", normalText);
+                    AddInfoRow(patientInfoTable, "Tgl Lahir", $"{res.tgl}", "Alamat", $"{res.alamat}", normalText);
 
                     document.Add(patientInfoTable);
                     document.Add(Chunk.NEWLINE);
@@ -141,7 +138,7 @@ namespace CoreRepositories.Services
                     document.Add(notesTitle);
                     document.Add(new Chunk(new iTextSharp.text.pdf.draw.LineSeparator(0.5f, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1)));
 
-                    Paragraph descriptionResult = new Paragraph($"TRANSACTION ID {transactionIdParam} - {res.Description}", subHeaderFont);
+                    Paragraph descriptionResult = new Paragraph($"TRANSACTION ID {res.TransactionID} - {res.Description}", subHeaderFont);
                     document.Add(descriptionResult);
                     document.Add(Chunk.NEWLINE);
 
@@ -246,7 +243,7 @@ namespace CoreRepositories.Services
                     // the credentials line up with the "#FIND" markers.
                     foreach (var idDoc in idDr)
                     {
-                        var getDoctor = await GetDoctorByDoctorId(idDoc);
+                        dynamic getDoctor = await GetDoctorByDoctorId(idDoc);
                         SertisignDto sertisignDto = new SertisignDto()
                         {
                             Keyword = getDoctor.KeywordSign,
@@ -272,6 +269,48 @@ namespace CoreRepositories.Services
             }
         }
 
+
+        /// <summary>
+        /// Radiology transactions of the case, one row per read exam, with the patient fields the
+        /// radiology report prints.
+        /// </summary>
+        private async Task<IEnumerable<dynamic>> GetTransaction(string caseId)
+        {
+            string sql = @"
+            SELECT
+                dr.Id AS TransactionID,
+                CAST(dr.DoctReader AS varchar(20)) AS dokterReader,
+                dr.PatientCode,
+                dr.RefNo,
+                th.DateTimeIn AS Transaction_Date,
+                dr.PatientName AS FirstName,
+                p.Sex AS jk,
+                dr.Age AS UMUR,
+                CONVERT(varchar(10), dr.DOB, 103) AS tgl,
+                p.HomeAddress1 AS alamat,
+                (SELECT STRING_AGG(tl.Description, ', ') FROM TransactionList tl WHERE tl.TransactionID = dr.Id) AS Description
+            FROM DoctorRad dr
+            INNER JOIN TransactionHeader th ON th.TransactionID = dr.Id
+            LEFT JOIN Patient p ON p.PatientCode = dr.PatientCode
+            WHERE th.[Case ID] = @caseId
+            ORDER BY dr.Id";
+
+            return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
+        }
+
+        /// <summary>
+        /// The reader's notes for one radiology transaction of the case; null when there are none.
+        /// </summary>
+        private async Task<dynamic> GetNotes(string caseId, string transactionId)
+        {
+            string sql = @"
+            SELECT dr.Notes AS notes
+            FROM DoctorRad dr
+            INNER JOIN TransactionHeader th ON th.TransactionID = dr.Id
+            WHERE th.[Case ID] = @caseId AND dr.Id = @transactionId";
+
+            return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId, transactionId });
+        }
     }
 
 }

@@ -16,6 +16,7 @@ using CoreRepositories.Interfacases;
 using System.Buffers.Text;
 using System.Collections.Generic;
 using CoreEntities.DTO.Sertisign;
+using System.Globalization;
 
 namespace CoreRepositories.Services
 {
@@ -488,6 +489,157 @@ namespace CoreRepositories.Services
             }
             // A null caseId skips the lookup and returns an empty stream and empty strings.
             return (new MemoryStream(), "", "","","");
+        }
+
+        /// <summary>
+        /// Gathers what the E-Klaim bundle prints for a case: the claim header (claim number,
+        /// medical record number, main document link and its folder), the staff documents, the
+        /// bill lines grouped by category, the per-category totals and the E-Klaim XML file. Null
+        /// when the case has no claim.
+        /// </summary>
+        private async Task<dynamic> GetModelEklaimByCaseId(string caseId)
+        {
+            string sqlHeader = @"
+            SELECT TOP 1
+                r.ClaimNumber AS case_number,
+                f.patient_code AS norm,
+                f.file_name_server AS descripLink,
+                f.file_name AS eklaimPath
+            FROM ResumeINACBG r
+            LEFT JOIN erm_file f ON f.case_id = r.[Case ID] AND f.file_name_server NOT LIKE '%.xml'
+            WHERE r.[Case ID] = @caseId
+            ORDER BY f.created_date DESC";
+            var header = await connection.QueryFirstOrDefaultAsync<dynamic>(sqlHeader, new { caseId });
+            if (header == null)
+                return null;
+
+            string sqlPetugas = @"
+            SELECT u.foto AS base64, u.[user] AS nama_petugas, u.jenis AS jenis_petugas
+            FROM erm_uploadperawat u
+            WHERE u.case_id = @caseId
+            ORDER BY u.createdate";
+            var petugas = (await connection.QueryAsync<dynamic>(sqlPetugas, new { caseId })).ToList();
+
+            string sqlRincian = @"
+            SELECT tl.Category AS rincian, tl.Description AS KNOWLEDGE, tl.Qty AS QTY, tl.Price AS PRICE
+            FROM TransactionList tl
+            WHERE tl.[Case ID] = @caseId
+            ORDER BY tl.Category";
+            var rincian = await connection.QueryAsync<dynamic>(sqlRincian, new { caseId });
+
+            string sqlTotal = @"
+            SELECT tl.Category AS rincian, 1 AS QTY, SUM(tl.AmountCharge) AS PRICE
+            FROM TransactionList tl
+            WHERE tl.[Case ID] = @caseId
+            GROUP BY tl.Category
+            ORDER BY tl.Category";
+            var total = (await connection.QueryAsync<dynamic>(sqlTotal, new { caseId })).ToList();
+
+            string sqlXml = @"
+            SELECT TOP 1 f.file_name_server AS file_name, r.ClaimNumber AS case_number
+            FROM erm_file f
+            INNER JOIN ResumeINACBG r ON r.[Case ID] = f.case_id
+            WHERE f.case_id = @caseId AND f.file_name_server LIKE '%.xml'
+            ORDER BY f.created_date DESC";
+            var xml = await connection.QueryFirstOrDefaultAsync<dynamic>(sqlXml, new { caseId });
+
+            // The bundle casts each entry to KeyValuePair<string, dynamic>, so the values are
+            // typed as dynamic.
+            var perRincian = new Dictionary<string, dynamic>();
+            foreach (var group in rincian.GroupBy(x => (string)x.rincian))
+            {
+                perRincian[group.Key ?? ""] = group.ToList();
+            }
+
+            dynamic model = new System.Dynamic.ExpandoObject();
+            model.case_number = header.case_number;
+            model.norm = header.norm;
+            model.descripLink = header.descripLink;
+            model.eklaimPath = header.eklaimPath;
+            model.validatePerawat = petugas;
+            model.eklaimPerRincian = perRincian;
+            model.eklaimTotalRincian = total;
+            model.validateXML = xml;
+            return model;
+        }
+
+        /// <summary>
+        /// Downloads one stored claim document from its link and returns its bytes. A failed
+        /// download throws.
+        /// </summary>
+        private async Task<byte[]> GetDescripEklaimPrivate(string eklaimPath, string pathfilename)
+        {
+            return await httpClient.GetByteArrayAsync(pathfilename);
+        }
+
+        /// <summary>
+        /// A signer for one claim document, talking to the digital-signing service set in
+        /// EklaimSetting.UrlDigitalSign.
+        /// </summary>
+        private EklaimSignClient GetClient(string eklaimPath, string pathfilename)
+        {
+            return new EklaimSignClient(httpClient, eklaimSetting.Value.UrlDigitalSign, eklaimSetting.Value.KeyDigitalSign, eklaimPath, Path.GetFileName(pathfilename));
+        }
+
+        /// <summary>
+        /// Keeps the data-URI prefix unless the document bytes are a PDF, in which case the PDF
+        /// prefix is returned.
+        /// </summary>
+        private string descripLinkIsPdf(string base64Start, byte[] document)
+        {
+            bool isPdf = document != null && document.Length >= 4 && Encoding.ASCII.GetString(document, 0, 4) == "%PDF";
+            return isPdf ? "data:application/pdf;base64," : base64Start;
+        }
+
+        /// <summary>
+        /// Formats an amount in Indonesian notation without decimals, e.g. 30000 as "30.000".
+        /// </summary>
+        private string FormatCurrency(decimal amount)
+        {
+            return amount.ToString("N0", CultureInfo.GetCultureInfo("id-ID"));
+        }
+
+        /// <summary>
+        /// Sends one document to the signing service and returns the signed bytes. The request
+        /// carries the same X-Signature/X-Timestamp headers as RequestTtd. A non-success reply
+        /// throws.
+        /// </summary>
+        public class EklaimSignClient
+        {
+            private readonly HttpClient httpClient;
+            private readonly string url;
+            private readonly string key;
+            private readonly string eklaimPath;
+            private readonly string fileName;
+
+            public EklaimSignClient(HttpClient httpClient, string url, string key, string eklaimPath, string fileName)
+            {
+                this.httpClient = httpClient;
+                this.url = url;
+                this.key = key;
+                this.eklaimPath = eklaimPath;
+                this.fileName = fileName;
+            }
+
+            public byte[] Sign(byte[] document)
+            {
+                using var form = new MultipartFormDataContent();
+                form.Add(new StringContent(eklaimPath ?? ""), "path");
+                var documentContent = new ByteArrayContent(document);
+                documentContent.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
+                form.Add(documentContent, "document", fileName);
+
+                var timeNow = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                using var request = new HttpRequestMessage(HttpMethod.Post, url) { Content = form };
+                request.Headers.Add("X-Signature", CoreEntities.Tool.Helper.GenerateHashSHA256($"*{url}:{timeNow.ToString()}:{key}*"));
+                request.Headers.Add("X-Timestamp", timeNow.ToString());
+
+                using var response = httpClient.Send(request);
+                response.EnsureSuccessStatusCode();
+                using var signed = new MemoryStream();
+                response.Content.ReadAsStream().CopyTo(signed);
+                return signed.ToArray();
+            }
         }
     }
 }

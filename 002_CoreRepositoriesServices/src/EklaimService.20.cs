@@ -1,16 +1,6 @@
-using CoreEntities.Dto.DTO.Casemix;
-using CoreEntities.Dto.DTO.Eklaim;
-using CoreEntities.Dto.DTO.Logistik;
-using CoreEntities.Dto.DTO.Medis;
-using CoreEntities.Dto.DTO.Simrs;
-using CoreEntities.Tool.Attribute;
 using CoreEntities.Tool;
-using CoreRepositories.ApiModels;
-using CoreRepositories.Casemix.Core;
-using CoreRepositories.DataLogistik.Simrs.Core;
-using CoreRepositories.DataMedis.Medis_core;
 using CoreRepositories.Interfacases;
-using CoreRepositories.Simrs.Core;
+using Dapper;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.draw;
@@ -26,6 +16,10 @@ namespace CoreRepositories.Services;
 
 public partial class EklaimService : IEklaimService
 {
+    // Shared by the resume reports; each report assigns them before its rows are added.
+    private Font fontNormal;
+    private PdfPTable patientTable;
+
     /// <summary>
     /// Builds the discharge summary into an in-memory PDF. A non-empty kategori overrides the
     /// case's own category. "IP" selects the inpatient layout, and any other value prints as
@@ -170,7 +164,7 @@ public partial class EklaimService : IEklaimService
             // doctor lookup and the signature file name "<id>.png".
             string employes = triageData?.doctorId ?? "";
 
-            var dokter = await GetDoctorByDoctorId(employes);
+            dynamic dokter = await GetDoctorByDoctorId(employes);
             string namadokter = dokter.FirstName;
             string noSIP = dokter.NoSIP ?? "";
             InsertToTable("Nama", (string)caseIdData.Description.ToString());
@@ -599,5 +593,193 @@ SpO2: {resume?.spo_saat_keluar ?? ""} %";
             logger.LogError(err, "Cetak Resume Medis Rawat Jalan / INAP Error " + caseId, err.Message);
             return (null, null, null, null, null);
         }
+    }
+
+    /// <summary>
+    /// Reads one section of the medical resume. Sections with an admission and a discharge value
+    /// take the first and the last examination of the case. An unknown section gives null
+    /// without a query.
+    /// </summary>
+    private async Task<dynamic> GetResumeReport(string caseId, string section, string kategori)
+    {
+        const string pemeriksaan = @"
+            FROM erm_header eh
+            INNER JOIN erm_pemeriksaan ep ON ep.id_erm = eh.id_header
+            LEFT JOIN erm_anamnesis ea ON ea.case_id = eh.case_id
+            WHERE eh.case_id = @caseId";
+        string sql;
+        switch (section)
+        {
+            case "ruangan":
+                // Inpatients take the referring room, ward and treating doctor from the admission
+                // referral. Outpatients take the visit's doctor and clinic and have no origin.
+                sql = kategori == "IP"
+                    ? @"SELECT TOP 1 dirawatoleh AS doctorId, kiriman_dari AS asal, roomreservation AS tujuan
+                        FROM erm_form_pengantar_ranap WHERE caseid = @caseId ORDER BY id DESC"
+                    : @"SELECT TOP 1 CAST(th.DoctorID AS varchar(20)) AS doctorId, NULL AS asal, s.[Name] AS tujuan
+                        FROM TransactionHeader th LEFT JOIN Section s ON s.SectionID = th.SectionID
+                        WHERE th.[Case ID] = @caseId ORDER BY th.DateTimeIn";
+                break;
+            case "riwayatkesehatan":
+                sql = @"SELECT TOP 1 pernah_dirawat AS pernahDirawat, sakit_yang_sama AS SakitYangSama, operasi AS Operasi,
+                        penyakit_keluarga AS PenyakitKeluarga, keluhan
+                        FROM erm_anamnesis WHERE case_id = @caseId ORDER BY id_anamnesis";
+                break;
+            case "pemeriksaanfisikmasuk":
+                sql = "SELECT TOP 1 ep.pemeriksaan_fisik AS pemeriksaanFisik" + pemeriksaan + " ORDER BY ep.id";
+                break;
+            case "pemeriksaanfisik":
+                sql = "SELECT TOP 1 ep.pemeriksaan_fisik AS pemeriksaanFisik" + pemeriksaan + " ORDER BY ep.id DESC";
+                break;
+            case "tandavitalmasuk":
+                sql = @"SELECT TOP 1 CAST(TRY_CAST(ep.gcsE AS int) + TRY_CAST(ep.gcsV AS int) + TRY_CAST(ep.gcsM AS int) AS varchar(10)) AS gcs_saat_masuk,
+                        CONCAT(ep.tdSistole, '/', ep.tdDiastole) AS td_saat_masuk, ep.nadi AS fnadi_saat_masuk,
+                        ep.pernapasan AS fnafas_saat_masuk, ep.temperature AS suhu_saat_masuk, ea.tb,
+                        ea.bb AS bb_saat_masuk, ep.spo2 AS spo_saat_masuk" + pemeriksaan + " ORDER BY ep.id";
+                break;
+            case "tandavitalkeluar":
+                sql = @"SELECT TOP 1 CAST(TRY_CAST(ep.gcsE AS int) + TRY_CAST(ep.gcsV AS int) + TRY_CAST(ep.gcsM AS int) AS varchar(10)) AS gcs_saat_keluar,
+                        CONCAT(ep.tdSistole, '/', ep.tdDiastole) AS td_saat_keluar, ep.nadi AS fnadi_saat_keluar,
+                        ep.pernapasan AS fnafas_saat_keluar, ep.temperature AS suhu_saat_keluar, ea.tb,
+                        ea.bb AS bb_saat_keluar, ep.spo2 AS spo_saat_keluar" + pemeriksaan + " ORDER BY ep.id DESC";
+                break;
+            case "kondancarapulang":
+                sql = "SELECT TOP 1 ep.kondisi_keluar_igd AS keadaan_keluar, ep.tindak_lanjut AS cara_keluar" + pemeriksaan + " ORDER BY ep.id DESC";
+                break;
+            case "tindaklanjut":
+                sql = "SELECT TOP 1 ep.tindak_lanjut, CONVERT(varchar(10), ep.tanggal_kontrol, 103) AS tanggal_tindak_lanjut" + pemeriksaan + " ORDER BY ep.id DESC";
+                break;
+            case "pasiendetail":
+                sql = @"SELECT CONVERT(varchar(16), MIN(th.DateTimeIn), 120) AS dateTimeIn,
+                        CONVERT(varchar(16), MAX(th.DateTimeOut), 120) AS dateTimeOut,
+                        CONVERT(varchar(10), ISNULL(MAX(th.DateTimeOut), MAX(th.DateTimeIn)), 103) AS signDate
+                        FROM TransactionHeader th WHERE th.[Case ID] = @caseId";
+                break;
+            case "indikasi":
+                sql = "SELECT TOP 1 indikasi FROM erm_form_pengantar_ranap WHERE caseid = @caseId ORDER BY id DESC";
+                break;
+            default:
+                return null;
+        }
+
+        return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+    }
+
+    /// <summary>
+    /// Signing data of the visit's doctor, in the same columns as GetTtdDokter.
+    /// </summary>
+    private async Task<object> GetTtdDokterRajal(string caseId)
+    {
+        string sql = @"
+        SELECT TOP 1 d.DoctorID, d.NoSIP, d.KeywordSign, d.EmailSign, d.PinSign
+        FROM TransactionHeader th
+        INNER JOIN Doctor d ON d.DoctorID = th.DoctorID
+        WHERE th.[Case ID] = @caseId
+        ORDER BY th.DateTimeIn";
+
+        return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+    }
+
+    /// <summary>
+    /// Primary and secondary diagnoses of every examination of the case, primary first.
+    /// </summary>
+    private async Task<List<dynamic>> GetDiagnosaMedisAsync(string caseId, string kategori)
+    {
+        string sql = @"
+        SELECT kategori, deskripsi_teks, CAST(NULL AS varchar(1)) AS deskripsi_icd, icdCode
+        FROM (
+            SELECT 1 AS urut, ep.id, 'Diagnosa Utama' AS kategori, ep.diagnosa_primer AS deskripsi_teks, ep.icd_primer AS icdCode
+            FROM erm_header eh INNER JOIN erm_pemeriksaan ep ON ep.id_erm = eh.id_header
+            WHERE eh.case_id = @caseId AND ISNULL(ep.diagnosa_primer, '') <> ''
+            UNION ALL
+            SELECT 2, ep.id, 'Diagnosa Sekunder', ep.diagnosa_sekunder, ep.icd_sekunder
+            FROM erm_header eh INNER JOIN erm_pemeriksaan ep ON ep.id_erm = eh.id_header
+            WHERE eh.case_id = @caseId AND ISNULL(ep.diagnosa_sekunder, '') <> ''
+        ) d
+        ORDER BY urut, id";
+
+        return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
+    }
+
+    /// <summary>
+    /// Drug names prescribed for the case, in prescription order.
+    /// </summary>
+    private async Task<IEnumerable<dynamic>> GetTerapiObay(string caseId, string kategori)
+    {
+        string sql = @"
+        SELECT ph.Description
+        FROM ResepHeader rh
+        INNER JOIN ResepDetail rd ON rd.ResepID = rh.ResepID
+        LEFT JOIN Pharmacy ph ON ph.PharmacyCode = rd.PharmacyCode
+        WHERE rh.CaseID = @caseId
+        ORDER BY rh.ResepID, rd.ID";
+
+        return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
+    }
+
+    /// <summary>
+    /// Names of the laboratory examinations ordered for the case.
+    /// </summary>
+    private async Task<IEnumerable<dynamic>> GetLabDetailsAsync(string caseId, string kategori)
+    {
+        string sql = @"
+        SELECT mp.Description
+        FROM erm_lab_header h
+        INNER JOIN erm_lab_detail d ON d.id_lab_header = h.id_lab_header
+        LEFT JOIN MedicalProcedure mp ON mp.ProcedureCode = d.kode
+        WHERE h.case_id = @caseId
+        ORDER BY d.id";
+
+        return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
+    }
+
+    /// <summary>
+    /// Names of the radiology examinations ordered for the case.
+    /// </summary>
+    private async Task<IEnumerable<dynamic>> GetRadDetailsAsync(string caseId, string kategori)
+    {
+        string sql = @"
+        SELECT mp.Description
+        FROM erm_rad_header h
+        INNER JOIN erm_rad_detail d ON d.id_rad_header = h.id_rad_header
+        LEFT JOIN MedicalProcedure mp ON mp.ProcedureCode = d.kode
+        WHERE h.case_id = @caseId
+        ORDER BY d.id";
+
+        return (await connection.QueryAsync<dynamic>(sql, new { caseId })).ToList();
+    }
+
+    /// <summary>
+    /// The latest medical procedure of the case as tindakan; null when there is none.
+    /// </summary>
+    private async Task<dynamic> GetProsedurTindakan(string caseId, string kategori)
+    {
+        string sql = @"
+        SELECT TOP 1 tindakan_kedokteran AS tindakan
+        FROM erm_tindakan_medis
+        WHERE case_id = @caseId
+        ORDER BY tanggal_buat DESC";
+
+        return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+    }
+
+    /// <summary>
+    /// Adds a label, colon and value row to the patientTable field in fontNormal.
+    /// </summary>
+    private void InsertToTable(string label, string value)
+    {
+        patientTable.AddCell(new PdfPCell(new Phrase(label, fontNormal)) { Border = Rectangle.NO_BORDER });
+        patientTable.AddCell(new PdfPCell(new Phrase(":", fontNormal)) { Border = Rectangle.NO_BORDER });
+        patientTable.AddCell(new PdfPCell(new Phrase(value, fontNormal)) { Border = Rectangle.NO_BORDER });
+    }
+
+    /// <summary>
+    /// Adds a label, colon and value row to a three-column section table in fontNormal.
+    /// </summary>
+    private void InsertaAmnesa(PdfPTable table, string label, string value)
+    {
+        table.AddCell(new PdfPCell(new Phrase(label, fontNormal)) { Border = Rectangle.NO_BORDER, PaddingBottom = 5f });
+        table.AddCell(new PdfPCell(new Phrase(":", fontNormal)) { Border = Rectangle.NO_BORDER, PaddingBottom = 5f });
+        table.AddCell(new PdfPCell(new Phrase(value, fontNormal)) { Border = Rectangle.NO_BORDER, PaddingBottom = 5f });
     }
 }

@@ -10,11 +10,9 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using CoreEntities.Eklaim;
 using CoreEntities.Tool;
 using CoreRepositories.Interfacases;
 using Dapper;
-using iText.Commons.Utils;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic;
 
@@ -36,6 +34,7 @@ using PdfPCell = iTextSharp.text.pdf.PdfPCell;
 using PdfWriter = iTextSharp.text.pdf.PdfWriter;
 using BarcodeQRCode = iTextSharp.text.pdf.qrcode.BarcodeQRCode;
 using iTextSharp.text.pdf.draw;
+using iTextSharp.text;
 
 namespace CoreRepositories.Services;
 
@@ -168,7 +167,7 @@ public partial class EklaimService : IEklaimService
 	            var headerRight = new PdfPCell();
 	            headerRight.Border = Rectangle.NO_BORDER;
             
-	            // patientTable is an instance field. The AddData calls below take no table
+	            // patientTable is an instance field. The InsertToTable calls below take no table
 	            // argument, so it must be assigned before them and added to headerRight only after
 	            // them.
 	            patientTable = new PdfPTable(3);
@@ -193,21 +192,21 @@ public partial class EklaimService : IEklaimService
 	            // A null resume gives an empty doctor id, which is also used for the signature
 	            // file name below.
 	            string doctorId = resume?.doctorId ?? "";
-	            var dokter = await GetDoctorByDoctorId(doctorId);
+	            dynamic dokter = await GetDoctorByDoctorId(doctorId);
 	            string namaDokter = dokter.FirstName;
 	            string noSip = dokter.NoSIP ?? "";
 
-	            AddData("Nama", visitDetail.Description.ToString());
-	            AddData("No.MR", visitDetail.PatientCode.ToString());
+	            InsertToTable("Nama", visitDetail.Description.ToString());
+	            InsertToTable("No.MR", visitDetail.PatientCode.ToString());
 	            // intakeDate is reparsed with the current culture before being reformatted as
 	            // dd/MM/yyyy, so its text form must be parseable in that culture.
-	            AddData("Tgl Kunjungan", (DateTime.Parse(visitDetail.intakeDate.ToString()).ToString("dd/MM/yyyy") + " ") + visitDetail.intakeTime.ToString());
-	            AddData("Tgl Lahir", string.Format("{0} / {1} th", visitDetail.tgl, visitDetail.UMUR.ToString()));
+	            InsertToTable("Tgl Kunjungan", (DateTime.Parse(visitDetail.intakeDate.ToString()).ToString("dd/MM/yyyy") + " ") + visitDetail.intakeTime.ToString());
+	            InsertToTable("Tgl Lahir", string.Format("{0} / {1} th", visitDetail.tgl, visitDetail.UMUR.ToString()));
 	            // Any value other than "L", including empty, is printed as "Perempuan".
-	            AddData("Jenis Kelamin", visitDetail.jk.ToString() == "L" ? "Laki-laki" : "Perempuan");
-	            AddData("Alamat", visitDetail.alamat.ToString());
-	            AddData("No.Telp", visitDetail.noTelp.ToString());
-	            AddData("Dokter", namaDokter);
+	            InsertToTable("Jenis Kelamin", visitDetail.jk.ToString() == "L" ? "Laki-laki" : "Perempuan");
+	            InsertToTable("Alamat", visitDetail.alamat.ToString());
+	            InsertToTable("No.Telp", visitDetail.noTelp.ToString());
+	            InsertToTable("Dokter", namaDokter);
 
 
 	            headerRight.AddElement(patientTable);
@@ -312,13 +311,13 @@ public partial class EklaimService : IEklaimService
 	            riwayatHeader.Border = Rectangle.NO_BORDER;
 	            riwayat.AddCell(riwayatHeader);
 
-	            AddRiwayat(riwayat, "Pernah dirawat sebelumnya", string.Format("{0} ,", resumePerawat?.pernahDirawat ?? "-"));
-	            AddRiwayat(riwayat, "Sakit yang sama", $"{resumePerawat?.SakitYangSama ?? "-"}");
-	            AddRiwayat(riwayat, "Riwayat operasi", $"{resumePerawat?.Operasi ?? "-"},");
-	            AddRiwayat(riwayat, "Riwayat penyakit keluarga", $"{resumePerawat?.PenyakitKeluarga ?? "-"}");
+	            InsertaAmnesa(riwayat, "Pernah dirawat sebelumnya", string.Format("{0} ,", resumePerawat?.pernahDirawat ?? "-"));
+	            InsertaAmnesa(riwayat, "Sakit yang sama", $"{resumePerawat?.SakitYangSama ?? "-"}");
+	            InsertaAmnesa(riwayat, "Riwayat operasi", $"{resumePerawat?.Operasi ?? "-"},");
+	            InsertaAmnesa(riwayat, "Riwayat penyakit keluarga", $"{resumePerawat?.PenyakitKeluarga ?? "-"}");
 	            // A null record or an empty complaint prints "-"; otherwise HTML is stripped
 	            // first.
-	            AddRiwayat(riwayat, "Keluhan", resumePerawat == null ? "-" : !string.IsNullOrEmpty(resumePerawat.keluhan) ? Helper.CleanHtml(resumePerawat.keluhan.ToString()) : "-");
+	            InsertaAmnesa(riwayat, "Keluhan", resumePerawat == null ? "-" : !string.IsNullOrEmpty(resumePerawat.keluhan) ? Helper.CleanHtml(resumePerawat.keluhan.ToString()) : "-");
 
 	            // The inpatient-indication section appears only when an indication text is
 	            // present.
@@ -330,7 +329,7 @@ public partial class EklaimService : IEklaimService
 		            riwayatIndikaiHeader.Padding = 5;
 		            riwayatIndikaiHeader.Border = Rectangle.NO_BORDER;
 		            riwayat.AddCell(riwayatIndikaiHeader);
-		            AddRiwayat(riwayat, "Indikasi", string.Format("{0} ,", Helper.CleanHtml(resumeIndikasi?.indikasi?.ToString()) ?? "-"));
+		            InsertaAmnesa(riwayat, "Indikasi", string.Format("{0} ,", Helper.CleanHtml(resumeIndikasi?.indikasi?.ToString()) ?? "-"));
 	            }
 
 	            var mod = "";
@@ -351,7 +350,7 @@ public partial class EklaimService : IEklaimService
 	            string tipePemeriksaanMasuk = resumeTandaVitalMasuk?.gcs_saat_masuk;
 	            string kesadaranMasuk = GetKesadaran(tipePemeriksaanMasuk);
 	            
-	            AddRiwayat(riwayat, "Pemeriksaan Fisik", $"{Helper.CleanHtml(resumePerawatMasuk?.pemeriksaanFisik ?? "")}");
+	            InsertaAmnesa(riwayat, "Pemeriksaan Fisik", $"{Helper.CleanHtml(resumePerawatMasuk?.pemeriksaanFisik ?? "")}");
 
 	            // Null fields print as empty while their labels and units stay, so the layout of
 	            // nine lines is fixed.
@@ -368,7 +367,7 @@ public partial class EklaimService : IEklaimService
 		            resumeTandaVitalMasuk?.spo_saat_masuk == null ? "" : resumeTandaVitalMasuk?.spo_saat_masuk);
 
 
-	            AddRiwayat(riwayat, "Tanda-tanda vital", pemeriksaanHeader2);
+	            InsertaAmnesa(riwayat, "Tanda-tanda vital", pemeriksaanHeader2);
 
 	            PdfPCell pemeriksaanHeader3 = new PdfPCell(new Phrase("Diagnosa", subHeadTextFont));
 	            pemeriksaanHeader3.Colspan = 3;
@@ -387,7 +386,7 @@ public partial class EklaimService : IEklaimService
 		            foreach (var item in diagnosaMedis)
 		            {
 			            diagnosaText = $"{item.deskripsi_teks} {item.deskripsi_icd} - {item.icdCode}";
-			            AddRiwayat(riwayat, item?.kategori?.ToString(), diagnosaText);
+			            InsertaAmnesa(riwayat, item?.kategori?.ToString(), diagnosaText);
 		            }
 	            }
 
@@ -414,7 +413,7 @@ public partial class EklaimService : IEklaimService
 	            }
 
 
-	            AddRiwayat(riwayat, "Terapi Obat", terapiText);
+	            InsertaAmnesa(riwayat, "Terapi Obat", terapiText);
 
 	            // ======================= PENUNJANG ======================
 	            PdfPCell pemeriksaanHeader5 = new PdfPCell(new Phrase("Penunjang", subHeadTextFont));
@@ -438,7 +437,7 @@ public partial class EklaimService : IEklaimService
 		            labText += $"- {item.Description}\n";
 	            }
 
-	            AddRiwayat(riwayat, "Laboratorium", labText);
+	            InsertaAmnesa(riwayat, "Laboratorium", labText);
 
 	            string radText = "Tidak Ada";
 	            // Same rule as the lab list: one bullet per distinct description, and "Tidak Ada"
@@ -450,7 +449,7 @@ public partial class EklaimService : IEklaimService
 		            radText += $"- {item.Description}\n";
 	            }
 
-	            AddRiwayat(riwayat, "Radiologi", radText);
+	            InsertaAmnesa(riwayat, "Radiologi", radText);
 
 	            // ====================== Prosedur ======================
 	            PdfPCell pemeriksaanHeader6 = new PdfPCell(new Phrase("Prosedur Tindakan dan atau Operasi", subHeadTextFont));
@@ -465,7 +464,7 @@ public partial class EklaimService : IEklaimService
 
 	            // A null record or an empty tindakan both print "Tidak Ada" before HTML cleaning.
 	            string procedureText = penunjang == null ? "Tidak Ada" : !string.IsNullOrEmpty(penunjang.tindakan) ? penunjang.tindakan.ToString() : "Tidak Ada";
-	            AddRiwayat(riwayat, "Prosedur", Helper.CleanHtml(procedureText));
+	            InsertaAmnesa(riwayat, "Prosedur", Helper.CleanHtml(procedureText));
 
 	            // The discharge exam and vital signs are shown only for inpatient visits.
 	            if (kategori == "IP")
@@ -480,7 +479,7 @@ public partial class EklaimService : IEklaimService
 		            string tipePemeriksaanKeluar = resumeTandaVitalKeluar?.gcs_saat_keluar;
 		            string kesadaranKeluar = GetKesadaran(tipePemeriksaanKeluar);
 	            
-		            AddRiwayat(riwayat, "Pemeriksaan Fisik", $"{Helper.CleanHtml(resumePerawatKeluar?.pemeriksaanFisik ?? "")}");
+		            InsertaAmnesa(riwayat, "Pemeriksaan Fisik", $"{Helper.CleanHtml(resumePerawatKeluar?.pemeriksaanFisik ?? "")}");
 
 		            var pemeriksaanHeader2keluar = string.Format(
 			            "GCS: {0} - {1}\nTekanan Darah: {2} mmHg\nFrekuensi Nadi: {3} x/mnt\nFrekuensi Nafas: {4} x/mnt\nSuhu: {5} °C\nTinggi Badan: {6} cm\nBerat Badan: {7} kg\nSpO2: {8} %",
@@ -493,7 +492,7 @@ public partial class EklaimService : IEklaimService
 			            resumeTandaVitalKeluar?.tb == null ? "" : resumeTandaVitalKeluar?.tb,
 			            resumeTandaVitalKeluar?.bb_saat_keluar == null ? "" : resumeTandaVitalKeluar?.bb_saat_keluar,
 			            resumeTandaVitalKeluar?.spo_saat_keluar == null ? "" : resumeTandaVitalKeluar?.spo_saat_keluar);
-		            AddRiwayat(riwayat, "Tanda-tanda vital", pemeriksaanHeader2keluar);
+		            InsertaAmnesa(riwayat, "Tanda-tanda vital", pemeriksaanHeader2keluar);
 	            }
 
 	            PdfPCell pemulangan = new PdfPCell(new Phrase("Kondisi dan Cara Pulang", subHeadTextFont));
@@ -502,8 +501,8 @@ public partial class EklaimService : IEklaimService
 	            pemulangan.Padding = 5;
 	            pemulangan.Border = Rectangle.NO_BORDER;
 	            riwayat.AddCell(pemulangan);
-	            AddRiwayat(riwayat, "Kondisi saat pulang", resumePulang?.keadaan_keluar);
-	            AddRiwayat(riwayat, "Cara pulang", resumePulang?.cara_keluar);
+	            InsertaAmnesa(riwayat, "Kondisi saat pulang", resumePulang?.keadaan_keluar);
+	            InsertaAmnesa(riwayat, "Cara pulang", resumePulang?.cara_keluar);
 
 	            PdfPCell pemeriksaanHeader7 = new PdfPCell(new Phrase("Tindak Lanjut", subHeadTextFont));
 	            pemeriksaanHeader7.Colspan = 3;
@@ -515,7 +514,7 @@ public partial class EklaimService : IEklaimService
 	            string tanggal_tindak_lanjut = resumeTindLanjut?.tanggal_tindak_lanjut?.ToString()!;
 	            // A null follow-up or date concatenates as empty text, leaving at most stray
 	            // spaces.
-	            AddRiwayat(riwayat, "Tindak lanjut", resumeTindLanjut?.tindak_lanjut + " " + tanggal_tindak_lanjut);
+	            InsertaAmnesa(riwayat, "Tindak lanjut", resumeTindLanjut?.tindak_lanjut + " " + tanggal_tindak_lanjut);
             
 	            doc.Add(riwayat);
 	            

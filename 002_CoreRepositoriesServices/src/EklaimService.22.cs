@@ -1,5 +1,4 @@
 using CoreEntities;
-using CoreEntities.Eklaim;
 using CoreEntities.Model;
 using CoreRepositories.Interfacases;
 using Dapper;
@@ -9,9 +8,7 @@ using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Options;
 using Microsoft.AspNetCore.Hosting;
-using StackExchange.Redis;
 using System.Dynamic;
-using HSC = CoreEntities.HospitalSupportContext;
 using FONTS = iTextSharp.text.FontFactory;
 using DW = iTextSharp.text.pdf.PdfWriter;
 using System.Linq.Expressions;
@@ -19,25 +16,12 @@ using System.Linq.Expressions;
 using System.Net.Http;
 using System.Security.Cryptography;
 using System.Net.Http.Headers;
-using CoreRepositories.Utils;
-using CoreRepositories.Models;
 using Newtonsoft.Json;
 
 using System.Security.Policy;
-using CoreEntities.Billing;
-using CoreEntities.CustomModel;
-using CoreEntities.Logistic;
-using CoreEntities.Main;
-using CoreEntities.Medical;
-using CoreEntities.Operational;
-using CoreEntities.POS;
 using System.Net.Mime;
-using CoreEntities.Request;
-using CoreEntities.Simrs;
-using CoreEntities.Setting;
 using System.CodeDom.Compiler;
 using Microsoft.Extensions.Logging;
-using CoreEntities.Managu_External.ModelIn;
 using static CoreRepositories.Services.EklaimService;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -65,7 +49,7 @@ namespace CoreRepositories.Services
             {
 
                 var stream = new MemoryStream();
-                var baseDoc = new Document(PageSize.A4, 36f, 36f, 36f, 36f);
+                var baseDoc = new iTextSharp.text.Document(PageSize.A4, 36f, 36f, 36f, 36f);
                 var writer = PdfWriter.GetInstance(baseDoc, stream);
                 // Keeps the MemoryStream open after baseDoc.Close(), so it can still be rewound
                 // and returned.
@@ -316,6 +300,43 @@ namespace CoreRepositories.Services
                 dataTable.AddCell(new PdfPCell(new Phrase(label, fontNormal)) { Border = 0 });
                 dataTable.AddCell(new PdfPCell(new Phrase($": {value}", fontNormal)) { Border = 0 });
             }
+        }
+
+        /// <summary>
+        /// The latest admission referral (SPRI) of the case, with the aliases the letter reads.
+        /// Null when the case has none.
+        /// </summary>
+        private async Task<dynamic> GetSuratPengantarRuangInap(string caseId)
+        {
+            string sql = @"
+            SELECT TOP 1
+                indikasi,
+                diagnosa,
+                dirawatoleh AS dirawatOleh,
+                tanggalrencanainap,
+                rawatdi,
+                kebutuhanpelayanan,
+                kelasdiminta,
+                o2,
+                roomreservation,
+                pesan_kepada,
+                diterima_oleh,
+                dokter_yang_mengirim,
+                tgl_pembuatan AS tglPembuatan
+            FROM erm_form_pengantar_ranap
+            WHERE caseid = @caseId
+            ORDER BY id DESC";
+
+            return await connection.QueryFirstOrDefaultAsync<dynamic>(sql, new { caseId });
+        }
+
+        /// <summary>
+        /// The first user whose display name matches exactly; null when none does.
+        /// </summary>
+        private async Task<UserV2> GetUserV2ByName(string name)
+        {
+            string sql = "SELECT TOP 1 * FROM UserV2 WHERE Name = @name";
+            return await connection.QueryFirstOrDefaultAsync<UserV2>(sql, new { name });
         }
     }
 }
