@@ -1,0 +1,34 @@
+using CoreRepositories.Interfacases;
+using CoreRepositories.Services;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace BelroFen.Tests;
+
+public class EklaimReportsPart9Tests : IClassFixture<WebApplicationFactory<Program>>
+{
+    private readonly IServiceScope scope;
+    private readonly IEklaimService service;
+
+    public EklaimReportsPart9Tests(WebApplicationFactory<Program> factory)
+    {
+        scope = factory.Services.CreateScope();
+        service = scope.ServiceProvider.GetRequiredService<IEklaimService>();
+    }
+
+    [Fact]
+    public void ServiceResolvesFromContainer()
+    {
+        Assert.IsType<EklaimService>(service);
+    }
+
+    [Fact]
+    public async Task BundleWithoutCaseIdIsEmpty()
+    {
+        var (bundle, pdf, oldName, xmlName, xml) = await service.GetBundleEklaim(null, "OP", "C1", true);
+
+        Assert.Equal(0, bundle.Length);
+        Assert.All(new[] { pdf, oldName, xmlName, xml }, s => Assert.Equal("", s));
+    }
+}
