@@ -1,9 +1,12 @@
 using CoreEntities;
 using CoreEntities.DBContext;
 using CoreEntities.DTO;
+using CoreEntities.Entities.Medsos;
+using CoreEntities.External;
 using CoreEntities.Model;
 using CoreEntities.Tool;
 using CoreRepositories.Interfacases;
+using CoreRepositories.QueueBuilder;
 using CoreRepositories.Services;
 using Hangfire;
 using Microsoft.EntityFrameworkCore;
@@ -41,7 +44,7 @@ builder.Services.AddScoped<ICoreService, CoreService>();
 builder.Services.AddHttpClient<ICurlService, CurlService>();
 builder.Services.AddHttpClient<ISatuSehatResourcesService, SatuSehatResourcesService>();
 builder.Services.AddScoped<ISatuSehatService, SatuSehatService>();
-builder.Services.AddDbContext<CoreEntities.Entities.Medsos.MedsosContext>(options =>
+builder.Services.AddDbContext<MedsosContext>(options =>
     options.UseSqlServer(configuration.GetConnectionString("MedsosDatabase")));
 builder.Services.AddScoped<LogsMedsosEkalimManager>();
 builder.Services.AddScoped<CaseManager>();
@@ -51,8 +54,8 @@ builder.Services.AddHttpClient<PostMessageService>();
 builder.Services.AddScoped<EklaimCaseDataManager>();
 builder.Services.AddScoped<IdentityClient>();
 builder.Services.AddScoped<ECloudHospitalTamsClauseManager>();
-builder.Services.AddScoped<CoreEntities.External.Unity>();
-builder.Services.AddScoped<CoreRepositories.QueueBuilder.Log>();
+builder.Services.AddScoped<Unity>();
+builder.Services.AddScoped<Log>();
 builder.Services.AddScoped<PdfGenerator>();
 builder.Services.AddHttpClient<IEklaimService, EklaimService>();
 

@@ -11,11 +11,11 @@ using Xunit;
 
 namespace BelroFen.Tests;
 
-public class EklaimCoreTests : IClassFixture<WebApplicationFactory<Program>>
+public class EklaimCoreTests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public EklaimCoreTests(WebApplicationFactory<Program> factory)
+    public EklaimCoreTests(BelroFenFactory factory)
     {
         this.factory = factory;
     }

@@ -8,11 +8,11 @@ using Xunit;
 
 namespace BelroFen.Tests;
 
-public class EklaimReportsPart7Tests : IClassFixture<WebApplicationFactory<Program>>
+public class EklaimReportsPart7Tests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public EklaimReportsPart7Tests(WebApplicationFactory<Program> factory)
+    public EklaimReportsPart7Tests(BelroFenFactory factory)
     {
         this.factory = factory;
     }

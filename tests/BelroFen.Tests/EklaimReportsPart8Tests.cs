@@ -9,15 +9,13 @@ using Xunit;
 namespace BelroFen.Tests;
 
 // SQL Server is absent here, so every report's first read fails; these check how each answers.
-public class EklaimReportsPart8Tests : IClassFixture<WebApplicationFactory<Program>>
+public class EklaimReportsPart8Tests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public EklaimReportsPart8Tests(WebApplicationFactory<Program> factory)
+    public EklaimReportsPart8Tests(BelroFenFactory factory)
     {
-        // A one-second connect timeout keeps the failing reads short.
-        this.factory = factory.WithWebHostBuilder(b => b.UseSetting("ConnectionStrings:TaltenexDatabase",
-            "Server=127.0.0.1;Database=Medical;User Id=sa;Password=;TrustServerCertificate=True;Encrypt=false;Connect Timeout=1"));
+        this.factory = factory;
     }
 
     private IEklaimService Service() =>

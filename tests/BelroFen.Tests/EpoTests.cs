@@ -6,11 +6,11 @@ using Xunit;
 
 namespace BelroFen.Tests;
 
-public class EpoTests : IClassFixture<WebApplicationFactory<Program>>
+public class EpoTests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public EpoTests(WebApplicationFactory<Program> factory)
+    public EpoTests(BelroFenFactory factory)
     {
         this.factory = factory;
     }

@@ -11,25 +11,15 @@ using Xunit;
 
 namespace BelroFen.Tests;
 
-/// <summary>
-/// The real program with a short connect timeout: SQL Server is absent, so the first query fails fast.
-/// </summary>
-public class MobileJknFactory : WebApplicationFactory<Program>
-{
-    protected override void ConfigureWebHost(IWebHostBuilder builder) =>
-        builder.UseSetting("ConnectionStrings:TaltenexDatabase",
-            "Server=127.0.0.1;Database=Medical;User Id=sa;Password=;TrustServerCertificate=True;Encrypt=false;Connect Timeout=1");
-}
-
-public class MobileJknTests : IClassFixture<MobileJknFactory>
+public class MobileJknTests : IClassFixture<BelroFenFactory>
 {
     private const string Antrean = "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"kodepoli\":\"INT\",\"tanggalperiksa\":\"2030-01-02\",\"keluhan\":\"demam\"}";
     private const string Peserta = "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"nama\":\"Budi\",\"tanggallahir\":\"1990-01-02\"}";
 
-    private readonly MobileJknFactory factory;
+    private readonly BelroFenFactory factory;
     private readonly string key;
 
-    public MobileJknTests(MobileJknFactory factory)
+    public MobileJknTests(BelroFenFactory factory)
     {
         this.factory = factory;
         key = factory.Services.GetRequiredService<IOptions<JwtSettings>>().Value.Key;

@@ -1,14 +1,25 @@
 using System.Net;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
 namespace BelroFen.Tests;
 
-public class ProgramTests : IClassFixture<WebApplicationFactory<Program>>
+/// <summary>
+/// The real program with a short connect timeout: SQL Server is absent, so the first query fails fast.
+/// </summary>
+public class BelroFenFactory : WebApplicationFactory<Program>
+{
+    protected override void ConfigureWebHost(IWebHostBuilder builder) =>
+        builder.UseSetting("ConnectionStrings:TaltenexDatabase",
+            "Server=127.0.0.1;Database=Medical;User Id=sa;Password=;TrustServerCertificate=True;Encrypt=false;Connect Timeout=1");
+}
+
+public class ProgramTests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public ProgramTests(WebApplicationFactory<Program> factory)
+    public ProgramTests(BelroFenFactory factory)
     {
         this.factory = factory;
     }

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace BelroFen.Tests;
 
-public class SatuSehatTests : IClassFixture<WebApplicationFactory<Program>>
+public class SatuSehatTests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public SatuSehatTests(WebApplicationFactory<Program> factory)
+    public SatuSehatTests(BelroFenFactory factory)
     {
         this.factory = factory;
     }
