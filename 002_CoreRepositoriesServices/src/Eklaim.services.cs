@@ -55,7 +55,7 @@ namespace CoreRepositories.Services
 
                 // The doctor comes from settings, not from each entry, so every page shows the
                 // same doctor, signature and QR text.
-                dynamic dokter = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterAnatomi ?? "");
+                var dokter = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterAnatomi ?? "");
                 // Three-line QR text. A null doctor name or SIP becomes an empty string in
                 // string.Format.
                 string qrValue = string.Format(

@@ -28,7 +28,7 @@ namespace CoreRepositories.Services
                 var document = new Document(PageSize.A4, 50, 50, 50, 50);
 
                 // PdfWriter instance with MemoryStream output
-                dynamic doctor = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterLab);
+                var doctor = await GetDoctorByDoctorId(eklaimSetting.Value.IdDokterLab);
                 // Built once for the whole report. It is used as the QR content and is also
                 // returned, so it carries the doctor's name and SIP.
                 string TTElectronic = $"{eklaimSetting.Value.QrValueDigitalSign}\n{doctor?.FirstName?.ToString()}\nNo. SIP : {doctor?.NoSIP?.ToString()}";

@@ -142,7 +142,7 @@ public partial class EklaimService : IEklaimService
             };
             dataTable.SetWidths(new[] { 3f, 7f });
 
-            dynamic resultAwait = await GetDoctorByDoctorId(lapOperasi?.dokterTtd?.ToString());
+            var resultAwait = await GetDoctorByDoctorId(lapOperasi?.dokterTtd?.ToString());
 
             AddRow("Tanggal", lapOperasi.tanggal?.ToString());
             AddRow("Estimasi Operasi", lapOperasi?.estimasi?.ToString());

@@ -107,7 +107,7 @@ namespace CoreRepositories.Services
                     // 19% and each value column about 28% of the table width.
                     patientInfoTable.SetWidths(new float[] { 2f, 0.3f, 3f, 2f, 0.3f, 3f });
 
-                    dynamic doctor = await GetDoctorByDoctorId(getIdDr);
+                    var doctor = await GetDoctorByDoctorId(getIdDr);
 
                     // Add rows to table
                     AddInfoRow(patientInfoTable, "No RM/No Rad", $"{res.PatientCode} / {res.RefNo}", "Tgl Registrasi", $"{DateTime.Parse(res.Transaction_Date.ToString()).ToString("dd-MM-yyyy")}", normalText);
@@ -243,7 +243,7 @@ namespace CoreRepositories.Services
                     // the credentials line up with the "#FIND" markers.
                     foreach (var idDoc in idDr)
                     {
-                        dynamic getDoctor = await GetDoctorByDoctorId(idDoc);
+                        var getDoctor = await GetDoctorByDoctorId(idDoc);
                         SertisignDto sertisignDto = new SertisignDto()
                         {
                             Keyword = getDoctor.KeywordSign,

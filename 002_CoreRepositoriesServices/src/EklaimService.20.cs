@@ -164,7 +164,7 @@ public partial class EklaimService : IEklaimService
             // doctor lookup and the signature file name "<id>.png".
             string employes = triageData?.doctorId ?? "";
 
-            dynamic dokter = await GetDoctorByDoctorId(employes);
+            var dokter = await GetDoctorByDoctorId(employes);
             string namadokter = dokter.FirstName;
             string noSIP = dokter.NoSIP ?? "";
             InsertToTable("Nama", (string)caseIdData.Description.ToString());

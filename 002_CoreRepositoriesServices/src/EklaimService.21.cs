@@ -192,7 +192,7 @@ public partial class EklaimService : IEklaimService
 	            // A null resume gives an empty doctor id, which is also used for the signature
 	            // file name below.
 	            string doctorId = resume?.doctorId ?? "";
-	            dynamic dokter = await GetDoctorByDoctorId(doctorId);
+	            var dokter = await GetDoctorByDoctorId(doctorId);
 	            string namaDokter = dokter.FirstName;
 	            string noSip = dokter.NoSIP ?? "";
 
