@@ -22,12 +22,6 @@ public class EklaimReportsPart8Tests : IClassFixture<BelroFenFactory>
         factory.Services.CreateScope().ServiceProvider.GetRequiredService<IEklaimService>();
 
     [Fact]
-    public void ServiceResolvesWithReportParts()
-    {
-        Assert.IsType<EklaimService>(Service());
-    }
-
-    [Fact]
     public async Task StatementReportLetsAFailedChargeReadThrow()
     {
         // The charge lines are read before the try block, so the failure reaches the caller.

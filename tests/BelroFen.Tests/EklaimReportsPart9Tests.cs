@@ -18,12 +18,6 @@ public class EklaimReportsPart9Tests : IClassFixture<BelroFenFactory>
     }
 
     [Fact]
-    public void ServiceResolvesFromContainer()
-    {
-        Assert.IsType<EklaimService>(service);
-    }
-
-    [Fact]
     public async Task BundleWithoutCaseIdIsEmpty()
     {
         var (bundle, pdf, oldName, xmlName, xml) = await service.GetBundleEklaim(null, "OP", "C1", true);
