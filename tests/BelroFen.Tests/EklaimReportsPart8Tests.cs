@@ -4,6 +4,7 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Data.SqlClient;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Testing;
 using Xunit;
 
 namespace BelroFen.Tests;
@@ -38,5 +39,17 @@ public class EklaimReportsPart8Tests : IClassFixture<BelroFenFactory>
     public async Task LabReportAnswersFiveNullsWhenItsReadFails()
     {
         Assert.Equal((null, null, null, null, null), await Service().PrintLaboratoryPDF("1", "", "Y"));
+    }
+
+    [Fact]
+    public async Task ResumeWithShippedSettingsGetsPastItsHeaderToItsFirstRead()
+    {
+        // The logo and hospital name come from the shipped appsettings.json and wwwroot, so the
+        // only failure logged is the case read.
+        var services = factory.WithWebHostBuilder(b => b.ConfigureServices(s => s.AddFakeLogging()))
+            .Services.CreateScope().ServiceProvider;
+
+        Assert.Null((await services.GetRequiredService<IEklaimService>().CetakResumeMedisIGD("1", "IGD", "N")).stream);
+        Assert.IsType<SqlException>(services.GetFakeLogCollector().LatestRecord.Exception);
     }
 }
