@@ -1,7 +1,6 @@
 // Stand-in for iTextSharp 5's text parser (iTextSharp.text.pdf.parser), which the LGPL port
 // iTextSharp.LGPLv2.Core does not have. Only the members that Helper.FindTextPositionInPdf calls are
 // here; each text run of a page, with its baseline start, is read by PdfPig.
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using iTextSharp.text;
@@ -40,11 +39,7 @@ namespace iTextSharp.text.pdf.parser
 
     public class LocationTextExtractionStrategy
     {
-        private readonly List<TextRenderInfo> runs = new();
-
-        public virtual void RenderText(TextRenderInfo renderInfo) => runs.Add(renderInfo);
-
-        public virtual string GetResultantText() => string.Join("\n", runs.Select(r => r.GetText()));
+        public virtual void RenderText(TextRenderInfo renderInfo) { }
     }
 
     public class TextRenderInfo

@@ -520,8 +520,9 @@ namespace CoreRepositories.Services
             ORDER BY u.createdate";
             var petugas = (await connection.QueryAsync<dynamic>(sqlPetugas, new { caseId })).ToList();
 
+            // PRICE is text with dots between thousands ("15.000"), as the detail rows read it.
             string sqlRincian = @"
-            SELECT tl.Category AS rincian, tl.Description AS KNOWLEDGE, tl.Qty AS QTY, tl.Price AS PRICE
+            SELECT tl.Category AS rincian, tl.Description AS KNOWLEDGE, tl.Qty AS QTY, FORMAT(tl.Price, 'N0', 'id-ID') AS PRICE
             FROM TransactionList tl
             WHERE tl.[Case ID] = @caseId
             ORDER BY tl.Category";

@@ -650,10 +650,10 @@ SpO2: {resume?.spo_saat_keluar ?? ""} %";
                 sql = "SELECT TOP 1 ep.tindak_lanjut, CONVERT(varchar(10), ep.tanggal_kontrol, 103) AS tanggal_tindak_lanjut" + pemeriksaan + " ORDER BY ep.id DESC";
                 break;
             case "pasiendetail":
-                sql = @"SELECT CONVERT(varchar(16), MIN(th.DateTimeIn), 120) AS dateTimeIn,
-                        CONVERT(varchar(16), MAX(th.DateTimeOut), 120) AS dateTimeOut,
-                        CONVERT(varchar(10), ISNULL(MAX(th.DateTimeOut), MAX(th.DateTimeIn)), 103) AS signDate
-                        FROM TransactionHeader th WHERE th.[Case ID] = @caseId";
+                sql = @"SELECT CONVERT(varchar(10), c.IntakeDate, 120) + ' ' + ISNULL(c.IntakeTime, '') AS dateTimeIn,
+                        CONVERT(varchar(10), c.ClosedDate, 120) + ' ' + ISNULL(c.ClosedTime, '') AS dateTimeOut,
+                        CONVERT(varchar(10), ISNULL(c.ClosedDate, c.IntakeDate), 103) AS signDate
+                        FROM Cases c WHERE c.[Case ID] = @caseId";
                 break;
             case "indikasi":
                 sql = "SELECT TOP 1 indikasi FROM erm_form_pengantar_ranap WHERE caseid = @caseId ORDER BY id DESC";
@@ -681,12 +681,13 @@ SpO2: {resume?.spo_saat_keluar ?? ""} %";
     }
 
     /// <summary>
-    /// Primary and secondary diagnoses of every examination of the case, primary first.
+    /// Primary and secondary diagnoses of every examination of the case, primary first, each with
+    /// the Icd9 description of its code.
     /// </summary>
     private async Task<List<dynamic>> GetDiagnosaMedisAsync(string caseId, string kategori)
     {
         string sql = @"
-        SELECT kategori, deskripsi_teks, CAST(NULL AS varchar(1)) AS deskripsi_icd, icdCode
+        SELECT kategori, deskripsi_teks, (SELECT TOP 1 i.Descrption FROM [Icd9] i WHERE i.IcdCode = d.icdCode) AS deskripsi_icd, icdCode
         FROM (
             SELECT 1 AS urut, ep.id, 'Diagnosa Utama' AS kategori, ep.diagnosa_primer AS deskripsi_teks, ep.icd_primer AS icdCode
             FROM erm_header eh INNER JOIN erm_pemeriksaan ep ON ep.id_erm = eh.id_header

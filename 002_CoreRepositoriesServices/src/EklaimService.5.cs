@@ -47,7 +47,7 @@ namespace CoreRepositories.Services
         /// a new stream with the overlay or the original stream when nothing matches. The ms and
         /// writer parameters are not written to here.
         /// </summary>
-        static System.IO.MemoryStream CreateAbsoluteObject(System.IO.MemoryStream ms, PdfWriter writer, string findText, string keyword , List<string> keywordList = null)
+        internal static System.IO.MemoryStream CreateAbsoluteObject(System.IO.MemoryStream ms, PdfWriter writer, string findText, string keyword , List<string> keywordList = null)
         {
             // Find the specific text position in the PDF
             List<TextPosition> textPositions = CoreEntities.Tool.Helper.FindTextPositionInPdf(ms, findText);

@@ -1,17 +1,31 @@
+using System.Data;
 using System.IO;
+using CoreEntities.DBContext;
+using CoreEntities.DTO;
+using Dapper;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
+using Microsoft.Extensions.Options;
 
 namespace CoreRepositories.Services
 {
     /// <summary>
     /// Renders the one-page admission order (SPRI) and surgery report from their models. The
-    /// tuple is the stream and the four sign strings of the other reports; these templates have no
-    /// signer record, so those are empty. Sign "Y" leaves the white "#FIND" placeholder that the
-    /// signing step looks for; any other value leaves blank space for a wet signature.
+    /// tuple is the stream and the four sign strings of the other reports. Sign "Y" stamps the
+    /// DPJP's keyword over the white "#FIND" marker and answers that doctor's QR text, keyword,
+    /// email and PIN; any other value leaves blank space for a wet signature and empty strings.
     /// </summary>
     public class PdfGenerator
     {
+        private readonly IDbConnection connection;
+        private readonly IOptions<EklaimSetting> eklaimSetting;
+
+        public PdfGenerator(DBTaltenexContext dbTaltenexContext, IOptions<EklaimSetting> eklaimSetting)
+        {
+            connection = dbTaltenexContext.CreateConnection();
+            this.eklaimSetting = eklaimSetting;
+        }
+
         private static readonly (string Field, string Label)[] SpriFields =
         {
             ("fullname", "Nama Pasien"), ("noMedrec", "No. Rekam Medis"), ("tempLahir", "Tempat Lahir"),
@@ -38,7 +52,7 @@ namespace CoreRepositories.Services
         public (MemoryStream, string, string, string, string) GenerateOperasipdf(object model, string sign)
             => Generate("LAPORAN OPERASI", OperasiFields, model, sign);
 
-        private static (MemoryStream, string, string, string, string) Generate(string title, (string Field, string Label)[] fields, object model, string sign)
+        private (MemoryStream, string, string, string, string) Generate(string title, (string Field, string Label)[] fields, object model, string sign)
         {
             var ms = new MemoryStream();
             var document = new Document(PageSize.A4, 36, 36, 36, 36);
@@ -73,7 +87,15 @@ namespace CoreRepositories.Services
 
             document.Close();
             ms.Position = 0;
-            return (ms, "", "", "", "");
+            if (sign != "Y")
+                return (ms, "", "", "", "");
+
+            // The DPJP's Doctor row, found as EklaimService.GetDoctorByName finds one.
+            var doctor = connection.QueryFirstOrDefault<dynamic>("select * from Doctor d WHERE FirstName like @name",
+                new { name = "%" + (dpjp ?? "").Split(',')[0].Trim() + "%" });
+            string qr = $"{eklaimSetting.Value.QrValueDigitalSign}\n{doctor?.FirstName}\nNo. SIP : {doctor?.NoSIP}";
+            string keyword = doctor?.KeywordSign;
+            return (EklaimService.CreateAbsoluteObject(ms, writer, "#FIND", keyword), qr, keyword, (string)doctor?.EmailSign, (string)doctor?.PinSign);
         }
     }
 }

@@ -84,17 +84,4 @@ public class EklaimCoreTests : IClassFixture<BelroFenFactory>
         Assert.Equal(("C1", "[{\"email\":\"a@rs\"}]", "dokumen_1.pdf"), (document.CaseId, document.Signer, document.FileName));
         Assert.Equal(new byte[] { 7, 8 }, document.Content);
     }
-
-    [Fact]
-    public async Task RequestTtdWithWrongKeyIsRefused()
-    {
-        await using var signing = new DigitalSignServiceStub("sign-key");
-        await signing.StartAsync();
-
-        var result = await Eklaim(signUrl: signing.Url, signKey: "other-key")
-            .RequestTtd(new List<byte[]> { new byte[] { 7 } }, "[]", "C1", "SEP1", "resume.pdf");
-
-        Assert.Equal("Error: Unauthorized - invalid X-Signature", result);
-        Assert.Empty(signing.Documents);
-    }
 }

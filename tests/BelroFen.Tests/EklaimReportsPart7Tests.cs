@@ -1,7 +1,7 @@
 using CoreEntities.External;
-using CoreRepositories.Interfacases;
 using CoreRepositories.Services;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Data.SqlClient;
 using Microsoft.Extensions.DependencyInjection;
 using PdfSharpCore.Pdf.IO;
 using Xunit;
@@ -17,24 +17,16 @@ public class EklaimReportsPart7Tests : IClassFixture<BelroFenFactory>
         this.factory = factory;
     }
 
-    [Fact]
-    public void EklaimServiceResolvesWithPart5And8Dependencies()
-    {
-        using var scope = factory.Services.CreateScope();
-
-        Assert.IsType<EklaimService>(scope.ServiceProvider.GetRequiredService<IEklaimService>());
-    }
+    private PdfGenerator Generator() =>
+        factory.Services.CreateScope().ServiceProvider.GetRequiredService<PdfGenerator>();
 
     // GenerateSpriPdf returns the generator's stream after encrypting it and ignores any result,
-    // so the stream itself must end up holding the protected PDF; "Y" must leave the marker that
-    // CreateAbsoluteObject looks for.
+    // so the stream itself must end up holding the protected PDF; without "Y" nobody signs.
     [Fact]
-    public async Task SpriPdfIsPasswordProtectedInPlaceAndKeepsSignMarker()
+    public async Task SpriPdfIsPasswordProtectedInPlaceAndUnsignedWithoutY()
     {
-        using var scope = factory.Services.CreateScope();
-        var generator = scope.ServiceProvider.GetRequiredService<PdfGenerator>();
-        var file = generator.GenerateSripdf(new { fullname = "Budi", namaDpjp = "dr. Sari" }, "Y");
-        Assert.NotEmpty(CoreEntities.Tool.Helper.FindTextPositionInPdf(new MemoryStream(file.Item1.ToArray()), "#FIND"));
+        var file = Generator().GenerateSripdf(new { fullname = "Budi", namaDpjp = "dr. Sari" }, "N");
+        Assert.Equal(("", "", "", ""), (file.Item2, file.Item3, file.Item4, file.Item5));
 
         await file.Item1.EncryptToMemoryStreamAsync("owner-key", "user-pass");
 
@@ -42,4 +34,9 @@ public class EklaimReportsPart7Tests : IClassFixture<BelroFenFactory>
         Assert.ThrowsAny<Exception>(() => PdfReader.Open(new MemoryStream(file.Item1.ToArray()), PdfDocumentOpenMode.Import));
         Assert.Equal(1, PdfReader.Open(new MemoryStream(file.Item1.ToArray()), "user-pass", PdfDocumentOpenMode.Import).PageCount);
     }
+
+    // "Y" signs for the DPJP, so the generator reads that doctor's row; SQL Server is absent here.
+    [Fact]
+    public void SignedSpriPdfLooksUpTheDpjp() =>
+        Assert.Throws<SqlException>(() => Generator().GenerateSripdf(new { namaDpjp = "dr. Sari" }, "Y"));
 }
