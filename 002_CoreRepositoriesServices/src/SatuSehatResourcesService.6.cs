@@ -155,6 +155,10 @@ namespace CoreRepositories.Services
                     return false;
                 }
 
+                // The platform's Encounter id is kept on the case, as SyncPostEncounterToSatuSehat does.
+                await connection.ExecuteAsync(@"UPDATE [Cases] set [encounterSatusSehatId] = @encounterSatusSehatId, [isSatuSehat] = @isSatuSehat where [Case ID] = @caseId",
+                    new { caseId, encounterSatusSehatId = (string)((dynamic)responFromServer).id, isSatuSehat = true });
+
                 log.Status = "SUCCESS";
                 log.EndDate = DateTime.Now;
 

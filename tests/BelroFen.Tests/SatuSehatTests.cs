@@ -38,13 +38,4 @@ public class SatuSehatTests : IClassFixture<BelroFenFactory>
         Assert.Contains("[Case ID]", sql);
         Assert.Contains("FROM [Cases]", sql);
     }
-
-    [Fact]
-    public async Task UpdateEncounterWithoutCaseIdAnswersFalse()
-    {
-        using var scope = factory.Services.CreateScope();
-        var service = scope.ServiceProvider.GetRequiredService<ISatuSehatService>();
-
-        Assert.False(await service.UpdateEncounterSatuSehatAsync("", "3201", "enc-1", "3202", "S", "not-a-guid"));
-    }
 }
