@@ -126,7 +126,7 @@ public partial class EklaimService : IEklaimService
     /// Returns the trimmed text before the first comma, the whole trimmed input when there is no
     /// comma, and an empty string for null or whitespace.
     /// </summary>
-    private string AmbilSebelumKoma(string input)
+    internal static string AmbilSebelumKoma(string input)
     {
         if (string.IsNullOrWhiteSpace(input))
             return string.Empty;

@@ -92,7 +92,7 @@ namespace CoreRepositories.Services
 
             // The DPJP's Doctor row, found as EklaimService.GetDoctorByName finds one.
             var doctor = connection.QueryFirstOrDefault<dynamic>("select * from Doctor d WHERE FirstName like @name",
-                new { name = "%" + (dpjp ?? "").Split(',')[0].Trim() + "%" });
+                new { name = "%" + EklaimService.AmbilSebelumKoma(dpjp) + "%" });
             string qr = $"{eklaimSetting.Value.QrValueDigitalSign}\n{doctor?.FirstName}\nNo. SIP : {doctor?.NoSIP}";
             string keyword = doctor?.KeywordSign;
             return (EklaimService.CreateAbsoluteObject(ms, writer, "#FIND", keyword), qr, keyword, (string)doctor?.EmailSign, (string)doctor?.PinSign);
