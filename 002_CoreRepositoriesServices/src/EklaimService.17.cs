@@ -114,8 +114,8 @@ public partial class EklaimService : IEklaimService
             AddRowPatient("Tgl Operasi", lapOperasi.tanggalOperasi?.ToString());
             AddRowPatient("Tgl Lahir", $"{reqData.tgl?.ToString()} / {reqData.UMUR?.ToString()} th");
             AddRowPatient("Jenis Kelamin", gender);
-            AddRowPatient("Alamat", reqData.alamat.ToString());
-            AddRowPatient("No.Telp", reqData.noTelp.ToString());
+            AddRowPatient("Alamat", reqData.alamat?.ToString());
+            AddRowPatient("No.Telp", reqData.noTelp?.ToString());
             basicCell.AddElement(patientTable);
 
             basicTable.AddCell(basicCell);
