@@ -146,7 +146,7 @@ namespace CoreRepositories.Services
                     document.Add(greeting);
                     document.Add(Chunk.NEWLINE);
 
-                    string massageText = notes?.notes?.ToString();
+                    string massageText = notes?.notes?.ToString() ?? "";
                     var massageLines = massageText.Split('\n');
                     foreach (var line in massageLines)
                     {
