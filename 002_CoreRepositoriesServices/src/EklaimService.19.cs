@@ -241,7 +241,7 @@ namespace CoreRepositories.Services
                         cellPerRincian.BorderWidthTop = 0.5F;
                         cellPerRincian.BorderColorTop = BaseColor.GRAY;
                         cellPerRincian.BorderColorRight = (BaseColor.WHITE);
-                        cellPerRincian.Colspan = 1;
+                        cellPerRincian.Colspan = 3;
                         string key = t.Key;
 
                         // The renames run in order, and each one tests the result of the one
@@ -309,7 +309,7 @@ namespace CoreRepositories.Services
                         cellPerRincian.BorderWidthTop = 0.5F;
                         cellPerRincian.BorderColorTop = BaseColor.GRAY;
                         cellPerRincian.BorderColorRight = (BaseColor.WHITE);
-                        cellPerRincian.Colspan = 1;
+                        cellPerRincian.Colspan = 3;
                         chunk2 = new Chunk("", boldFonttd);
                         cellPerRincian.AddElement(new Paragraph(chunk2));
 
@@ -455,15 +455,12 @@ namespace CoreRepositories.Services
                     {
                         var resultPetugas = client.Sign(memoryDescripPetugas.ToArray());
                         MemoryStream memoryDescrip = new MemoryStream(resultPetugas);
-                        // Decoding as ASCII turns any byte above 127 into '?', so the returned
-                        // file keeps only ASCII content.
-                        String xml = Encoding.ASCII.GetString(memoryDescrip.ToArray());
 
                         // The extension loses its dot and follows the case number: "C1" with
                         // ".xml" gives "C1.xml".
                         xmlname = p.case_number+"."+ extnameSertifikatPetugas.Replace(".", "");
 
-                        string xmlBaseString = Convert.ToBase64String(Encoding.ASCII.GetBytes(xml));
+                        string xmlBaseString = Convert.ToBase64String(memoryDescrip.ToArray());
 
                         string base64StartXml = xmlBaseString.StartsWith("/9j/") ? "data:application/xml;base64," : "data:application/pdf;base64,";
 
@@ -471,11 +468,9 @@ namespace CoreRepositories.Services
                     }
                     else
                     {
-                        String xml = Encoding.ASCII.GetString(acbase64Petugas);
-
                         xmlname = p.case_number + "." + extnameSertifikatPetugas.Replace(".", "");
 
-                        string xmlBaseString = Convert.ToBase64String(Encoding.ASCII.GetBytes(xml));
+                        string xmlBaseString = Convert.ToBase64String(acbase64Petugas);
 
                         string base64StartXml = xmlBaseString.StartsWith("/9j/") ? "data:application/xml;base64," : "data:application/pdf;base64,";
 
