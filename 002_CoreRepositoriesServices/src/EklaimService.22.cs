@@ -205,7 +205,7 @@ namespace CoreRepositories.Services
 
                 var footcell2 = new PdfPCell { Border = 0, };
                 // A null creation date leaves only the city before the comma.
-                var tgl = (spri.tglPembuatan?.ToString() != null) ? DateTime.Parse(spri.tglPembuatan?.ToString()).ToString("MM/d/yyyy") : "";
+                var tgl = (spri.tglPembuatan?.ToString() != null) ? DateTime.Parse(spri.tglPembuatan?.ToString()).ToString("dd/MM/yyyy") : "";
                 footcell2.AddElement(new Paragraph($"{eklaimSetting.Value.SignCity}, {tgl}", fontNormal));
                 footcell2.AddElement(new Paragraph("Dokter IGD/VK/Poli", fontNormal));
                 footcell2.AddElement(new Paragraph("\n"));
