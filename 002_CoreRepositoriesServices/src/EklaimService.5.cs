@@ -146,10 +146,10 @@ namespace CoreRepositories.Services
             
             var detailIn = (response.response as JObject)[lgV.messages.accident.detail.GetType().Name.ToSnackCase()];
             JObject dtl = (JObject)detailIn;
-            // A missing liaison_officer key falls back to the JSON text "[]", which is then
+            // A missing liaison_officer key falls back to the JSON text "null", which is then
             // deserialized as a Liaison; liaison may end up null, and the null-conditional id
             // covers that.
-            var liaison = JsonConvert.DeserializeObject<Liaison>(dtl.ContainsKey("liaison_officer") ? dtl["liaison_officer"].ToString():"[]");
+            var liaison = JsonConvert.DeserializeObject<Liaison>(dtl.ContainsKey("liaison_officer") ? dtl["liaison_officer"].ToString():"null");
             var lgp = await lgpm.GetByLglId(liaison?.id);
 
             if (ech.GetEklaimUrlDB() != null)
@@ -301,7 +301,7 @@ namespace CoreRepositories.Services
             // accident detail object, so renaming that type changes which key is read.
             var detailIn = (response.response as JObject)[lgV.messages.accident.detail.GetType().Name.ToSnackCase()];
             JObject dtl = (JObject)detailIn;
-            var liaison = JsonConvert.DeserializeObject<Liaison>(dtl.ContainsKey("liaison_officer") ? dtl["liaison_officer"].ToString() : "[]");
+            var liaison = JsonConvert.DeserializeObject<Liaison>(dtl.ContainsKey("liaison_officer") ? dtl["liaison_officer"].ToString() : "null");
             var lgp = await lgpm.GetByLglId(liaison?.id);
 
             if (ech.GetEklaimUrlDB() != null)
