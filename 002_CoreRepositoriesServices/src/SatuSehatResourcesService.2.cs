@@ -75,8 +75,8 @@ namespace CoreRepositories.Services
                 },
                 ["position"] = new JObject()
                 {
-                    ["longitude"] = decimal.Parse(credential.Longitude),
-                    ["latitude"] = decimal.Parse(credential.Latitude),
+                    ["longitude"] = decimal.Parse(credential.Longitude, System.Globalization.CultureInfo.InvariantCulture),
+                    ["latitude"] = decimal.Parse(credential.Latitude, System.Globalization.CultureInfo.InvariantCulture),
                     ["altitude"] = 0,
                 },
                 ["managingOrganization"] = new JObject()
