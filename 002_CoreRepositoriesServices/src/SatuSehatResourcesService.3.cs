@@ -111,7 +111,7 @@ namespace CoreRepositories.Services
                         // distinct identifier.
                         ["system"] = $"http://sys-ids.kemkes.go.id/medication/{organizationId}",
                         ["use"] = "official",
-                        ["value"] = "123456789"
+                        ["value"] = caseId
                     }
                 },
                 ["code"] = new JObject
