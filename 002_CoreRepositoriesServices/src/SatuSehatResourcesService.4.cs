@@ -92,8 +92,8 @@ namespace CoreRepositories.Services
                     medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drug");
                 }
             }
-            // The identifier values, dose (4 TAB, once per day, oral) and outpatient category are
-            // fixed literals. Only the medication, patient, encounter, practitioner, diagnosis,
+            // The dose (4 TAB, once per day, oral) and outpatient category are fixed literals.
+            // The identifier values, medication, patient, encounter, practitioner, diagnosis,
             // therapy texts and dispense quantity and duration vary per case.
             var requestBody = new JObject
             {
@@ -106,13 +106,13 @@ namespace CoreRepositories.Services
                         // organization id from the stored credential.
                         ["system"] = "http://sys-ids.kemkes.go.id/prescription/" + organizationId,
                         ["use"] = "official",
-                        ["value"] = "123456788"
+                        ["value"] = caseId
                     },
                     new JObject
                     {
                         ["system"] = "http://sys-ids.kemkes.go.id/prescription-item/" + organizationId,
                         ["use"] = "official",
-                        ["value"] = "123456788-1"
+                        ["value"] = caseId + "-1"
                     }
                 },
                 ["status"] = "completed",
@@ -280,8 +280,6 @@ namespace CoreRepositories.Services
                     }
                 }
             };
-            // Writes the whole body, including patient and practitioner names, to standard output.
-            Console.WriteLine(requestBody.ToString());
             // Serialized with the camel-case settings; the JObject property names are already in
             // the casing the exchange expects.
             var payloadString = JsonConvert.SerializeObject(requestBody, CamelCaseSetting());
