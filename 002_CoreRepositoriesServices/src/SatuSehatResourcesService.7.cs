@@ -30,8 +30,8 @@ namespace CoreRepositories.Services
     {
         /// <summary>
         /// Returns true when a log for this case already exists or when the post succeeds and the
-        /// case is updated, and false when there is no response or the reply lacks a status or id.
-        /// Throws when the room has no location id.
+        /// case is updated, and false when the visit is unknown, there is no response or the reply
+        /// lacks a status or id. Throws when the room has no location id.
         /// </summary>
         public async Task<bool> SyncPostEncounterToSatuSehat(dynamic patientNik, dynamic nakesNik, dynamic caseId, dynamic createBy, dynamic type)
         {
@@ -66,6 +66,11 @@ namespace CoreRepositories.Services
 
             // Get Encounter Data
             var encounter = await GetEncounter(patientNik, caseId, type);
+            if (encounter == null)
+            {
+                logger.LogWarning($"[Satu Sehat] Encounter not found caseId : {caseId}");
+                return false;
+            }
             dynamic encounterData = encounter;
             
             string ClassCode = encounterData.codeClass;
@@ -103,9 +108,9 @@ namespace CoreRepositories.Services
                    new Identifier
                    {
                         // The identifier is namespaced by the organisation id and carries the
-                        // patient id as its value.
+                        // case id as its value.
                         system = "http://sys-ids.kemkes.go.id/encounter/" + OrganizationId,
-                        value = PatientId
+                        value = (string)Convert.ToString(caseId)
                    }
                 },
                 status = "arrived",
