@@ -126,7 +126,7 @@ namespace CoreRepositories.Services
                 throw new ArgumentException("Failed to get response");
             }
             var result = JsonConvert.DeserializeObject<dynamic>(response);
-            if (result.total == 0)
+            if ((string)result.resourceType != "Location")
             {
                 throw new ArgumentException("Data Lokasi Tidak Ditemukan pada server Satusehat");
             }
