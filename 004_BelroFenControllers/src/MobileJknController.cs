@@ -304,11 +304,11 @@ public class MobileJknController : ControllerBase
                 throw new ArgumentException("Poli Tidak tersedia");
             }
             List<BpjsAntrian>? bpjsAntrian = await mobileJknService.GetBpjsAntrianByKodePoliTanggalPeriksa(request.kodepoli,request.tanggalperiksa);
-            // Booking is refused only when the existing count is strictly greater than the quota,
-            // so with a quota of 10 a new booking still goes through when 10 already exist. The
+            // Booking is refused once the existing count reaches the quota,
+            // so with a quota of 10 a new booking is refused when 10 already exist. The
             // count and the create are separate calls, so two requests at once can both pass this
             // check.
-            if (bpjsAntrian != null && bpjsAntrian.Count > kuotaAntrian)
+            if (bpjsAntrian != null && bpjsAntrian.Count >= kuotaAntrian)
             {
                 throw new ArgumentException("Antrian Poli Sudah Terpenuhi, Silahkan coba beberapa saat lagi");
             }

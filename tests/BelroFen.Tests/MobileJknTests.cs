@@ -2,9 +2,13 @@ using System.Net;
 using System.Text;
 using System.Text.Json;
 using CoreEntities.DTO;
+using CoreEntities.DTO.MobielJkn;
+using CoreEntities.Model;
 using CoreEntities.Tool;
+using CoreRepositories.Interfacases;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Xunit;
@@ -16,7 +20,7 @@ public class MobileJknTests : IClassFixture<BelroFenFactory>
     private const string Antrean = "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"kodepoli\":\"INT\",\"tanggalperiksa\":\"2030-01-02\",\"keluhan\":\"demam\"}";
     private const string Peserta = "{\"nomorkartu\":\"0001\",\"nik\":\"3201\",\"nama\":\"Budi\",\"tanggallahir\":\"1990-01-02\"}";
 
-    private readonly BelroFenFactory factory;
+    private WebApplicationFactory<Program> factory;
     private readonly string key;
 
     public MobileJknTests(BelroFenFactory factory)
@@ -90,6 +94,31 @@ public class MobileJknTests : IClassFixture<BelroFenFactory>
         Assert.Equal(201, code);
         Assert.StartsWith("Error has Occured, ", message);
         Assert.Contains("SQL Server", message);
+    }
+
+    // A clinic with a quota of one whose one place is already booked.
+    private class FullClinic : IMobileJknService
+    {
+        public Task<Patient?> GetPatientByNoKartu(string nomorKartu) => Task.FromResult<Patient?>(new Patient { PatientCode = "P1" });
+        public Task<int> GetKuotaAntrian(string kodePoli) => Task.FromResult(1);
+        public Task<List<BpjsAntrian>?> GetBpjsAntrianByKodePoliTanggalPeriksa(string kodePoli, string tanggalPeriksa) => Task.FromResult<List<BpjsAntrian>?>(new() { new BpjsAntrian() });
+        public Task<JknResponse> CreateTakeAntrean(JknRequest request) => Task.FromResult(new JknResponse());
+        public Task<BpjsId?> GetCredentialMobileJkn(string username, string password) => throw new NotImplementedException();
+        public Task<dynamic?> GetBpjsAntrianByNoKartuKodePoliTanggalPeriksaDynamic(string nomorKartu, string kodePoli, string tanggalPeriksa) => throw new NotImplementedException();
+        public Task<List<JknResponse>> GetStatusAntrean(string kodePoli, string tanggalPeriksa) => throw new NotImplementedException();
+        public Task<JknResponse?> GetSisaAntrean(string nomorKartu, string kodePoli, string tanggalPeriksa) => throw new NotImplementedException();
+        public Task<bool> BatalAntrean(JknRequest request) => throw new NotImplementedException();
+        public Task<bool> CreateNewPatient(JknPatienRequest request) => throw new NotImplementedException();
+    }
+
+    [Fact]
+    public async Task BookingIsRefusedOnceTheQuotaIsTaken()
+    {
+        factory = factory.WithWebHostBuilder(b => b.ConfigureTestServices(s => s.AddScoped<IMobileJknService, FullClinic>()));
+
+        var answer = await SendWithToken("POST", "v1/api/antrean", Antrean, Helper.GenerateToken("jkn", key));
+
+        Assert.Equal((HttpStatusCode.Created, 201, "Error has Occured, Antrian Poli Sudah Terpenuhi, Silahkan coba beberapa saat lagi"), answer);
     }
 
     [Fact]
