@@ -143,8 +143,8 @@ namespace CoreRepositories.Services
                     AddPatientDataCell("Tgl Kunjungan", DateTime.Parse(cases.intakeDate.ToString()).ToString("dd/MM/yyyy") + " " + cases.intakeTime, ref fontNormal, ref patientTable);
                     AddPatientDataCell("Tgl Lahir", $"{cases.tgl} / {cases.UMUR} th", ref fontNormal, ref patientTable);
                     AddPatientDataCell("Jenis Kelamin", jk, ref fontNormal, ref patientTable);
-                    AddPatientDataCell("Alamat", cases.alamat.ToString(), ref fontNormal, ref patientTable);
-                    AddPatientDataCell("No.Telp", cases.noTelp.ToString(), ref fontNormal, ref patientTable);
+                    AddPatientDataCell("Alamat", cases.alamat?.ToString(), ref fontNormal, ref patientTable);
+                    AddPatientDataCell("No.Telp", cases.noTelp?.ToString(), ref fontNormal, ref patientTable);
 
 
                     titleRight.AddElement(patientTable);

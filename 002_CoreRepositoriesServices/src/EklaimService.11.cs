@@ -130,8 +130,8 @@ namespace CoreRepositories.Services
                 AddRow("Tgl Kunjungan", date + cases.intakeTime, ref c);
                 AddRow("Tgl Lahir", string.Format("{0} / {1} th", cases.tgl, cases.UMUR), ref c);
                 AddRow("Jenis Kelamin", jenisKelamin, ref c);
-                AddRow("Alamat", cases.alamat.ToString(), ref c);
-                AddRow("No.Telp", cases.noTelp.ToString(), ref c);
+                AddRow("Alamat", cases.alamat?.ToString(), ref c);
+                AddRow("No.Telp", cases.noTelp?.ToString(), ref c);
                 cell4.AddElement(c.patientTable);
                 tableTitle.AddCell(cell4);
 

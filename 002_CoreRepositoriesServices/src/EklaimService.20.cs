@@ -175,8 +175,8 @@ public partial class EklaimService : IEklaimService
 
             InsertToTable("Tgl Lahir", $"{caseIdData.tgl} / {caseIdData.UMUR.ToString()} th");
             InsertToTable("Jenis Kelamin", caseIdData.jk.ToString() == "L" ? "Laki-laki" : "Perempuan");
-            InsertToTable("Alamat", (string)caseIdData.alamat.ToString());
-            InsertToTable("No.Telp", (string)caseIdData.noTelp.ToString());
+            InsertToTable("Alamat", (string)caseIdData.alamat?.ToString());
+            InsertToTable("No.Telp", (string)caseIdData.noTelp?.ToString());
             InsertToTable("Dokter", namadokter);
 
             rightCell.AddElement(patientTable);

@@ -204,8 +204,8 @@ public partial class EklaimService : IEklaimService
 	            InsertToTable("Tgl Lahir", string.Format("{0} / {1} th", visitDetail.tgl, visitDetail.UMUR.ToString()));
 	            // Any value other than "L", including empty, is printed as "Perempuan".
 	            InsertToTable("Jenis Kelamin", visitDetail.jk.ToString() == "L" ? "Laki-laki" : "Perempuan");
-	            InsertToTable("Alamat", visitDetail.alamat.ToString());
-	            InsertToTable("No.Telp", visitDetail.noTelp.ToString());
+	            InsertToTable("Alamat", visitDetail.alamat?.ToString());
+	            InsertToTable("No.Telp", visitDetail.noTelp?.ToString());
 	            InsertToTable("Dokter", namaDokter);
 
 

@@ -122,10 +122,9 @@ namespace CoreRepositories.Services
                 TableDefenition("Tgl Kunjungan", DateTime.Parse(caseDto.intakeDate.ToString()).ToString("dd/MM/yyyy") + " " + caseDto.intakeTime);
                 TableDefenition("Tgl Lahir", $"{caseDto.tgl?.ToString()} / {caseDto.UMUR?.ToString()} th");
                 TableDefenition("Jenis Kelamin", _jk);
-                // Unlike the rows above, these two have no null check, so a missing address or
-                // phone number ends in the catch block.
-                TableDefenition("Alamat", caseDto.alamat.ToString());
-                TableDefenition("No.Telp", caseDto.noTelp.ToString());
+                // Like the rows above, a missing address or phone number leaves its cell empty.
+                TableDefenition("Alamat", caseDto.alamat?.ToString());
+                TableDefenition("No.Telp", caseDto.noTelp?.ToString());
 
                 patienTableCell.AddElement(patientTable);
                 FooterTableParent.AddCell(patienTableCell);

@@ -134,8 +134,8 @@ namespace CoreRepositories.Services
                 AddPatientInfo("Tgl Kunjungan", DateTime.Parse(cases.intakeDate.ToString()).ToString("dd/MM/yyyy") + " " + cases.intakeTime, ref patientTable);
                 AddPatientInfo("Tgl Lahir", $"{cases.tgl} / {cases.UMUR} th", ref patientTable);
                 AddPatientInfo("Jenis Kelamin", gender, ref patientTable);
-                AddPatientInfo("Alamat", cases.alamat.ToString(), ref patientTable);
-                AddPatientInfo("No.Telp", cases.noTelp.ToString(), ref patientTable);
+                AddPatientInfo("Alamat", cases.alamat?.ToString(), ref patientTable);
+                AddPatientInfo("No.Telp", cases.noTelp?.ToString(), ref patientTable);
 
                 rightCell.AddElement(patientTable);
                 mainTable.AddCell(rightCell);
