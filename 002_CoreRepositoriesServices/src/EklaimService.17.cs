@@ -189,9 +189,9 @@ public partial class EklaimService : IEklaimService
             var footerRightCell = new PdfPCell { Border = 0 };
 
             // A null tanggal leaves the date blank. Otherwise it is parsed with the current
-            // culture and written month-first, with the month zero-padded and the day not, so 5
-            // March becomes "03/5/<year>". A parse failure ends in the catch block.
-            var date = lapOperasi.tanggal?.ToString() != null ? DateTime.Parse(lapOperasi.tanggal?.ToString()).ToString("MM/d/yyyy") : "";
+            // culture and written day-first, as the SPRI signature date is, so 5 March becomes
+            // "05/03/<year>". A parse failure ends in the catch block.
+            var date = lapOperasi.tanggal?.ToString() != null ? DateTime.Parse(lapOperasi.tanggal?.ToString()).ToString("dd/MM/yyyy") : "";
 
             footerRightCell.AddElement(new Paragraph($"{eklaimSetting.Value.SignCity}, {date}", fontNormal));
 
