@@ -141,7 +141,7 @@ namespace CoreRepositories.Services
             string accessToken = await GetAccessToken(issued, clientId, clientSecret, signature);
             if (!string.IsNullOrEmpty(accessToken))
             {
-                string jsonRequest = await GenerateJsonEncounter(encounter, patientId, nakesId, locationId, type, organitationID);
+                string jsonRequest = await GenerateJsonEncounter(encounter, patientId, nakesId, locationId, type, organitationID, caseId);
                 object responFromServer = await ParseResponse(SendPost($"{endPoint}/Encounter", accessToken, jsonRequest));
                 // A null parsed response is logged as a plain ERROR, with no detail from the
                 // server.

@@ -104,7 +104,7 @@ namespace CoreRepositories.Services
         /// Encounter body from the SP_SATU_SEHAT_ENCOUNTER_CREATE row. The participant is left out
         /// without a practitioner id and the location without a location id.
         /// </summary>
-        private Task<string> GenerateJsonEncounter(dynamic encounter, string patientId, string nakesId, string locationId, string type, string organitationID)
+        private Task<string> GenerateJsonEncounter(dynamic encounter, string patientId, string nakesId, string locationId, string type, string organitationID, string caseId)
         {
             string historyStart = encounter.statusHistoryStart;
             string historyEnd = encounter.statusHistoryEnd;
@@ -114,7 +114,7 @@ namespace CoreRepositories.Services
                 ["resourceType"] = "Encounter",
                 ["identifier"] = new JArray
                 {
-                    new JObject { ["system"] = "http://sys-ids.kemkes.go.id/encounter/" + organitationID, ["value"] = patientId }
+                    new JObject { ["system"] = "http://sys-ids.kemkes.go.id/encounter/" + organitationID, ["value"] = caseId }
                 },
                 ["status"] = "arrived",
                 ["class"] = new JObject
