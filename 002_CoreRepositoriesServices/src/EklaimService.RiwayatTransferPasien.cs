@@ -208,8 +208,8 @@ namespace CoreRepositories.Services
 
     /// <summary>
     /// The font and tables the transfer history builds its patient block with. It stands outside
-    /// EklaimService, whose field cm (part 5) would clash with a nested type of that name; in a type
-    /// position the name still finds this class.
+    /// EklaimService, whose field cm (in EklaimService.ResumeJalanOrInap.cs) would clash with a
+    /// nested type of that name; in a type position the name still finds this class.
     /// </summary>
     internal class cm
     {
