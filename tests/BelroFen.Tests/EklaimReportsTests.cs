@@ -10,11 +10,11 @@ using Xunit;
 namespace BelroFen.Tests;
 
 // SQL Server is absent here, so every report's first read fails; these check how each answers.
-public class EklaimReportsPart8Tests : IClassFixture<BelroFenFactory>
+public class EklaimReportsTests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public EklaimReportsPart8Tests(BelroFenFactory factory)
+    public EklaimReportsTests(BelroFenFactory factory)
     {
         this.factory = factory;
     }

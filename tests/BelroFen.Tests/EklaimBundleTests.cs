@@ -6,12 +6,12 @@ using Xunit;
 
 namespace BelroFen.Tests;
 
-public class EklaimReportsPart9Tests : IClassFixture<BelroFenFactory>
+public class EklaimBundleTests : IClassFixture<BelroFenFactory>
 {
     private readonly IServiceScope scope;
     private readonly IEklaimService service;
 
-    public EklaimReportsPart9Tests(BelroFenFactory factory)
+    public EklaimBundleTests(BelroFenFactory factory)
     {
         scope = factory.Services.CreateScope();
         service = scope.ServiceProvider.GetRequiredService<IEklaimService>();

@@ -8,11 +8,11 @@ using Xunit;
 
 namespace BelroFen.Tests;
 
-public class EklaimReportsPart7Tests : IClassFixture<BelroFenFactory>
+public class PdfGeneratorTests : IClassFixture<BelroFenFactory>
 {
     private readonly WebApplicationFactory<Program> factory;
 
-    public EklaimReportsPart7Tests(BelroFenFactory factory)
+    public PdfGeneratorTests(BelroFenFactory factory)
     {
         this.factory = factory;
     }
