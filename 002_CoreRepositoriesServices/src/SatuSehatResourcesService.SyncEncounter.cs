@@ -110,7 +110,7 @@ namespace CoreRepositories.Services
                         // The identifier is namespaced by the organisation id and carries the
                         // case id as its value.
                         system = "http://sys-ids.kemkes.go.id/encounter/" + OrganizationId,
-                        value = (string)Convert.ToString(caseId)
+                        value = Convert.ToString(caseId)
                    }
                 },
                 status = "arrived",
