@@ -454,13 +454,12 @@ namespace CoreRepositories.Services
                     if (client != null)
                     {
                         var resultPetugas = client.Sign(memoryDescripPetugas.ToArray());
-                        MemoryStream memoryDescrip = new MemoryStream(resultPetugas);
 
                         // The extension loses its dot and follows the case number: "C1" with
                         // ".xml" gives "C1.xml".
                         xmlname = p.case_number+"."+ extnameSertifikatPetugas.Replace(".", "");
 
-                        string xmlBaseString = Convert.ToBase64String(memoryDescrip.ToArray());
+                        string xmlBaseString = Convert.ToBase64String(resultPetugas);
 
                         string base64StartXml = xmlBaseString.StartsWith("/9j/") ? "data:application/xml;base64," : "data:application/pdf;base64,";
 
