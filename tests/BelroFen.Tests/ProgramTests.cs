@@ -3,6 +3,10 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
+// Hangfire keeps its storage in a static (JobStorage.Current): hosts started side by side would share,
+// and dispose, one another's storage, so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BelroFen.Tests;
 
 /// <summary>
