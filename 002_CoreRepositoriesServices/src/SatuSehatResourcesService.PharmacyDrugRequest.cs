@@ -81,8 +81,8 @@ namespace CoreRepositories.Services
                 diagnosaPrimer = icd.Alias;
             }
             // The drug must already have a "drug" log carrying its exchange id before it can be
-            // referenced. If sending it fails here, medication stays null and building the
-            // reference below throws.
+            // referenced. If sending it fails here, the request is logged as FAILED and false is
+            // returned.
             var medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drug");
             if (medication == null)
             {
@@ -90,6 +90,11 @@ namespace CoreRepositories.Services
                 if (sendDrugRequest)
                 {
                     medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drug");
+                }
+                else
+                {
+                    await coreService.CreateSatuSehatLog("FAILED", endpoint, "DrugsRequest :" + caseId, string.Empty, string.Empty, string.Empty, "drugrequest", caseId, string.Empty, createBy);
+                    return false;
                 }
             }
             // The dose (4 TAB, once per day, oral) and outpatient category are fixed literals.

@@ -86,9 +86,8 @@ namespace CoreRepositories.Services
             // from "drugstatement", which this method writes.
             SatuSehatLog medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drug");
 
-            // Only a missing log triggers a send. If SendPharmacyDrug returns false, medication
-            // stays null and reading medication.SatuSehatId while building the payload throws a
-            // NullReferenceException.
+            // Only a missing log triggers a send. If SendPharmacyDrug returns false, there is no
+            // Medication to point at, so the statement is logged as FAILED and false is returned.
             if (medication == null)
             {
                 // Insert Medication First
@@ -97,6 +96,11 @@ namespace CoreRepositories.Services
                 {
                     // Re-read after sending so the newly written log and its SatuSehatId are used.
                     medication = await coreService.GetSatuSehatLogByCaseIdModule(caseId, "drug");
+                }
+                else
+                {
+                    await coreService.CreateSatuSehatLog("FAILED", endpoint, "DrugsStatement :" + caseId, string.Empty, string.Empty, string.Empty, "drugstatement", caseId, string.Empty, createBy);
+                    return false;
                 }
 
             }
@@ -233,7 +237,7 @@ namespace CoreRepositories.Services
                 },
                 ["medicationReference"] = new JObject
                 {
-                    ["reference"] = medication.SatuSehatId,
+                    ["reference"] = "Medication/" + medication.SatuSehatId,
                     ["display"] = "Paracetamol 500 mg Tablet (PAMOL)"
                 },
                 ["subject"] = new JObject
