@@ -246,12 +246,12 @@ namespace CoreRepositories.Services
                         var getDoctor = await GetDoctorByDoctorId(idDoc);
                         SertisignDto sertisignDto = new SertisignDto()
                         {
-                            Keyword = getDoctor.KeywordSign,
-                            Pin = getDoctor.PinSign,
-                            Identifier = getDoctor.EmailSign,
+                            Keyword = getDoctor?.KeywordSign,
+                            Pin = getDoctor?.PinSign,
+                            Identifier = getDoctor?.EmailSign,
                             SignValue = $"{eklaimSetting.Value.QrValueDigitalSign}\n{getDoctor?.FirstName}\nNo. SIP : {getDoctor?.NoSIP}"
                         };
-                        signData.Add(getDoctor.KeywordSign);
+                        signData.Add(getDoctor?.KeywordSign);
                         sertisignDtos.Add(sertisignDto);
                     }
 
