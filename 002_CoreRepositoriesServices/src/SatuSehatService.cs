@@ -83,9 +83,9 @@ namespace CoreRepositories.Services
 
                     if (dataCase != null)
                     {
-                        // No headers are set on this client, so the GET goes out without any
-                        // Authorization header, whatever checkToken prepared.
+                        // The GET carries the token that checkToken prepared.
                         var client = new HttpClient();
+                        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
                         var response = await client.GetAsync(BaseUrlSatuSehat + "/Encounter/" + encounterSatuSehatId);
 
                         // Only a 2xx reply counts as "still exists". Any other status, including
