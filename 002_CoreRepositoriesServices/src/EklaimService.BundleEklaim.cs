@@ -461,7 +461,7 @@ namespace CoreRepositories.Services
 
                         string xmlBaseString = Convert.ToBase64String(resultPetugas);
 
-                        string base64StartXml = xmlBaseString.StartsWith("/9j/") ? "data:application/xml;base64," : "data:application/pdf;base64,";
+                        string base64StartXml = descripLinkIsPdf("data:application/xml;base64,", resultPetugas);
 
                         xmlBase = base64StartXml + xmlBaseString;
                     }
@@ -471,7 +471,7 @@ namespace CoreRepositories.Services
 
                         string xmlBaseString = Convert.ToBase64String(acbase64Petugas);
 
-                        string base64StartXml = xmlBaseString.StartsWith("/9j/") ? "data:application/xml;base64," : "data:application/pdf;base64,";
+                        string base64StartXml = descripLinkIsPdf("data:application/xml;base64,", acbase64Petugas);
 
                         xmlBase = base64StartXml + xmlBaseString;
                     }
